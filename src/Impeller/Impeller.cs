@@ -267,6 +267,10 @@ namespace Impeller {
             return gch.AddrOfPinnedObject();
         }
 
+        public object MarshalNativeToManaged (IntPtr pNativeData) {
+            return Marshal.PtrToStringUTF8(pNativeData);
+        }
+
         public void CleanUpNativeData (IntPtr pNativeData) {
             if (gch.IsAllocated) {
                 // The pinned handle is released so the byte array can be collected again.
@@ -304,7 +308,7 @@ namespace Impeller {
         }
 
         [DebuggerStepThrough]
-        public static T RequireValue <T> (Maybe<T> possibleValue, string message) {
+        public static T RequireValue <T> (this Maybe<T> possibleValue, string message) {
             if (possibleValue.HasValue) {
                 return possibleValue.Value;
             }
@@ -315,7 +319,7 @@ namespace Impeller {
         }
 
         [DebuggerStepThrough]
-        public static T RequireType <T> (object hopefullyT) where T : class {
+        public static T RequireType <T> (this object hopefullyT) where T : class {
             var actual = hopefullyT as T;
             if (actual == null) {
                 var message = string.Format("Wrong Type: expected {0}, found {1}", typeof(T).Name, hopefullyT.GetType().Name);

@@ -527,7 +527,7 @@ namespace Pressurizer
             if (restartMusicWhenExiting) GameGlobal.MusicController.Play(battlefieldMirror.Mission.Music, loop: true);
         }
 
-        float PostBattleReportScrollDelay { get { return postBattleReport.Try(report =>
+        float PostBattleReportScrollDelay { get { return postBattleReport.Apply(report =>
             report.WinningTeam.ValueEquals(TeamChoice.LeftTeam)
                 ? battlefieldMirror.Mission.GetSettings(battlefieldMirror.FixedGameInformation.GameMode).EndOfBattleDelayWhenLeftTeamWins
                 : battlefieldMirror.Mission.GetSettings(battlefieldMirror.FixedGameInformation.GameMode).EndOfBattleDelayWhenRightTeamWins)

@@ -295,19 +295,19 @@ namespace Pressurizer
                     // returns Nothing.
                     Verify.Expect(entityMaybe.HasValue, "cannot find entity by remote ID");
                     if (!entityMaybe.HasValue) return new Maybe<IBattlefieldTarget>();
-                    return new BattlefieldTargetEntity(entityMaybe.Value).Just();
+                    return new BattlefieldTargetEntity(entityMaybe.Value).Just<IBattlefieldTarget>();
                 case PackedBattlefieldTargetType.Trap:
-                    return new BattlefieldTargetTrap(packedTarget.Location, packedTarget.TrapType).Just();
+                    return new BattlefieldTargetTrap(packedTarget.Location, packedTarget.TrapType).Just<IBattlefieldTarget>();
                 case PackedBattlefieldTargetType.Square:
-                    return new BattlefieldTargetSquare(packedTarget.Location).Just();
+                    return new BattlefieldTargetSquare(packedTarget.Location).Just<IBattlefieldTarget>();
                 case PackedBattlefieldTargetType.Row:
                     // Rows and columns rebuild from one coordinate of Location, matching how they
                     // were packed.
-                    return new BattlefieldTargetRow(packedTarget.Location.J).Just();
+                    return new BattlefieldTargetRow(packedTarget.Location.J).Just<IBattlefieldTarget>();
                 case PackedBattlefieldTargetType.Column:
-                    return new BattlefieldTargetColumn(packedTarget.Location.I).Just();
+                    return new BattlefieldTargetColumn(packedTarget.Location.I).Just<IBattlefieldTarget>();
                 case PackedBattlefieldTargetType.Everything:
-                    return new BattlefieldTargetEverything().Just();
+                    return new BattlefieldTargetEverything().Just<IBattlefieldTarget>();
                 default:
                     return new Maybe<IBattlefieldTarget>();
             }

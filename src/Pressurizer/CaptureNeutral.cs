@@ -1,6 +1,6 @@
 using Impeller;
 using Impeller.Xna;
-using Impeller.Extensions;
+using static Impeller.Extensions;
 
 namespace Pressurizer
 {

@@ -59,8 +59,8 @@ namespace Pressurizer {
         }
 
         public static Scene CreateMultipleChoice(string title, Scene illustration, string question, Action onDismiss, IEnumerable<DialogChoice> choices) {
-            var defaultAction = Maybe.Nothing<Action>();
-            var cancelAction = Maybe.Nothing<Action>();
+            var defaultAction = Maybe<Action>.Nothing;
+            var cancelAction = Maybe<Action>.Nothing;
             var keyboardShortcutWasAlreadyUsed = false;
 
             // Every choice also dismisses the dialog after its own action, so callers needn't

@@ -15,7 +15,7 @@ namespace Pressurizer {
 		/// </summary>
 		private TimeSpan nextPossibleMoment = TimeSpan.FromTicks(1);
 		private TimeSpan latestScheduledEventTime = TimeSpan.Zero;
-		private PriorityQueue<TimeSpan, T> scheduledEvents = new PriorityQueue<TimeSpan, T>();
+		private Impeller.PriorityQueue<TimeSpan, T> scheduledEvents = new Impeller.PriorityQueue<TimeSpan, T>();
 
 		public TimeSpan CurrentTime {
 			get { return this.currentTick; }

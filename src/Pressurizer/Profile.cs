@@ -1,6 +1,6 @@
 using Impeller;
-using Impeller.Extensions;
-using Impeller.Global;
+using static Impeller.Extensions;
+using static Impeller.Global;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

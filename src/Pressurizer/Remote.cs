@@ -1,5 +1,5 @@
 using Impeller;
-using Impeller.Global;
+using static Impeller.Global;
 using System;
 using System.Collections.Generic;
 

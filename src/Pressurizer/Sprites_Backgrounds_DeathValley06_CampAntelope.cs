@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 using Impeller;
-using Impeller.Extensions;
+using static Impeller.Extensions;
 
 namespace Pressurizer {
 	public static partial class Sprites {

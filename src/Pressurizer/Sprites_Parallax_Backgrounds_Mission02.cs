@@ -1,5 +1,5 @@
 using Impeller;
-using Impeller.Extensions;
+using static Impeller.Extensions;
 
 namespace Pressurizer {
 	public static partial class Sprites {

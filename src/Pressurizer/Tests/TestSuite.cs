@@ -63,7 +63,7 @@ namespace Pressurizer.Tests
 
 		public static void TestPriorityQueue ()
 		{
-			var q = new PriorityQueue<int, string> ();
+			var q = new Impeller.PriorityQueue<int, string> ();
 			// Dequeues from an empty queue first; whatever this returns or throws for empty input
 			// is what this call exercises.
 			var x = q.Dequeue ();
