@@ -8,7 +8,7 @@ namespace Pressurizer
 	{
 		public readonly Impeller.Range2 IndexBounds;
 
-		public AttackRange(string[] visualDefinition)
+		public AttackRange(params string[] visualDefinition)
 		{
 			// Uses the shortest row, so longer rows are cut off to the same width.
 			var maxWidth = visualDefinition.Select(x => x.Length).Min();
