@@ -49,9 +49,9 @@ namespace Pressurizer
 		};
 
 		/// <summary>
-		/// Named arguments: layer 0, cell 2.
+		/// Layer 0, cell 2.
 		/// </summary>
-		public static readonly Index2 AirshipLayerLocation = new Index2(layerIndex: 0, cellIndex: 2);
+		public static readonly Index2 AirshipLayerLocation = new Index2(0, 2);
 		#endregion
 	}
 }

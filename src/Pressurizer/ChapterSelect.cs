@@ -113,7 +113,7 @@ namespace Pressurizer
 		{
 			// Centres the comic page, e.g. a 1280-wide screen with a 1000-wide page gives an X
 			// offset of 140.
-			OffsetOfComicPage = (logicalResolution.Size.AsVector2() - ComicPage.SizeOfComicPage) / 2;
+			OffsetOfComicPage = (logicalResolution.Size.ToVector() - ComicPage.SizeOfComicPage) / 2;
 
 			// The left strip, WidthOfPageButtons wide, goes back a page; the rest of the screen
 			// advances.

@@ -151,7 +151,7 @@ namespace Pressurizer
             // on top.
             return Scene.Group(
                 comingFromScreen,
-                Scene.RectangleFilled((RectR)GameGlobal.LogicalScreenRectangle, DialogManagerWidget.DimmingColor),
+                Scene.RectangleFilled(GameGlobal.LogicalScreenRectangle, DialogManagerWidget.DimmingColor),
                 DialogFactory.Border.Surround(message)
                     .MoveToRegion(RectRegion.Center, GameGlobal.LogicalScreenRectangle, 0.0f)
             );

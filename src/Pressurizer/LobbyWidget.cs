@@ -848,14 +848,14 @@ namespace Pressurizer {
 
     private static Scene CreateMapCoveringSceneForNewGamePlus() {
       return Scene.Group(
-        Scene.RectangleFilled(GameGlobal.LogicalScreenSize.AsVector2(), Color4.Black.WithAlpha(.6f)),
+        Scene.RectangleFilled(GameGlobal.LogicalScreenSize.ToVector(), Color4.Black.WithAlpha(.6f)),
         Sprites.UI.Map.NewGamePlusLocked.Scene.Translate(480, 207, 0)
       );
     }
 
     private static Scene CreateEnvelopeCoveringSceneDLC1() {
       return Scene.Group(
-        Scene.RectangleFilled(GameGlobal.LogicalScreenSize.AsVector2(), Color4.Black.WithAlpha(.6f)),
+        Scene.RectangleFilled(GameGlobal.LogicalScreenSize.ToVector(), Color4.Black.WithAlpha(.6f)),
         Sprites.UI.Map.DLC1Locked.Scene.Translate(451, 89, 0)
       );
     }

@@ -15,15 +15,15 @@ namespace Pressurizer
         /// a one-pixel gap. That is why the y values run 0, 521, 1042 (520 + 1 = 521). A new slot
         /// must keep that stride or it will bleed into its neighbour.
         /// </summary>
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex008, new Rectangle(x: 0f, y: 0f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 349f, y: 265f, w: 256f, h: 131f)), default(HotspotSet));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex034, new Rectangle(x: 1682f, y: 0f, w: 244f, h: 78f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex008, new Rectangle(x: 0f, y: 0f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 349f, y: 265f, width: 256f, height: 131f)), default(HotspotSet));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex034, new Rectangle(x: 1682f, y: 0f, width: 244f, height: 78f)), default(HotspotSet));
         /// <summary>
         /// Lightmaps share Tex029 in a grid of 320x105 cells with a one-pixel gutter. Columns step
         /// by 321 (0, 321, 642, 963, 1284, 1605) and rows step by 106 (855, 961, 1067, 1173). Each
         /// level must point at its own cell.
         /// </summary>
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1605f, y: 855f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1605f, y: 855f, width: 320f, height: 105f)), default(HotspotSet));
         /// <summary>
         /// Array position is the keyframe index, so the order is the playback order. Here
         /// Background is index 0 and Lightmap is index 3. Reordering or inserting a layer changes
@@ -37,51 +37,51 @@ namespace Pressurizer
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class DLC2_Mission3 {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex008, new Rectangle(x: 0f, y: 521f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex000, new Rectangle(x: 0f, y: 1538f, w: 1290f, h: 402f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 0f, y: 961f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex008, new Rectangle(x: 0f, y: 521f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex000, new Rectangle(x: 0f, y: 1538f, width: 1290f, height: 402f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 0f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, Foreground, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class DLC2_Mission4 {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex008, new Rectangle(x: 0f, y: 1042f, w: 1290f, h: 520f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex008, new Rectangle(x: 0f, y: 1042f, width: 1290f, height: 520f)), default(HotspotSet));
         /// <summary>
         /// This overload places a trimmed texture inside a larger logical frame, offset by origin.
         /// Here the 314x197 cut sits at (0, 0) in a 317x197 frame, so 3 pixels of padding remain on
         /// the right. The frame, not the cut, sets the sprite's size.
         /// </summary>
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1428f, y: 409f, w: 314f, h: 197f)), frame: new Rectangle(x: 0f, y: 0f, w: 317f, h: 197f), origin: new Vector2(x: 0f, y: 0f));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1428f, y: 409f, width: 314f, height: 197f)), frame: new Rectangle(x: 0f, y: 0f, width: 317f, height: 197f), origin: new Vector2(x: 0f, y: 0f));
         /// <summary>
         /// The origin offset plus the cut size reproduces the frame exactly: 4 + 216 = 220 and 15 +
         /// 163 = 178. If the cut is re-exported at a new size, both origin and frame must be
         /// updated together.
         /// </summary>
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 566f, y: 498f, w: 216f, h: 163f)), frame: new Rectangle(x: 0f, y: 0f, w: 220f, h: 178f), origin: new Vector2(x: 4f, y: 15f));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 321f, y: 961f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 566f, y: 498f, width: 216f, height: 163f)), frame: new Rectangle(x: 0f, y: 0f, width: 220f, height: 178f), origin: new Vector2(x: 4f, y: 15f));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 321f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, ForegroundLeft, ForegroundRight, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class DLC2_Mission5 {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex009, new Rectangle(x: 0f, y: 0f, w: 1290f, h: 520f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex009, new Rectangle(x: 0f, y: 0f, width: 1290f, height: 520f)), default(HotspotSet));
         /// <summary>
         /// Both foregrounds are cut from the same atlas, Tex022, at row 0.
         /// </summary>
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex022, new Rectangle(x: 499f, y: 0f, w: 185f, h: 179f)), default(HotspotSet));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex022, new Rectangle(x: 1081f, y: 0f, w: 511f, h: 178f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 642f, y: 961f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex022, new Rectangle(x: 499f, y: 0f, width: 185f, height: 179f)), default(HotspotSet));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex022, new Rectangle(x: 1081f, y: 0f, width: 511f, height: 178f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 642f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, ForegroundLeft, ForegroundRight, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class DLC2_Mission6 {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex009, new Rectangle(x: 0f, y: 521f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex037, new Rectangle(x: 664f, y: 1121f, w: 173f, h: 53f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex009, new Rectangle(x: 0f, y: 521f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex037, new Rectangle(x: 664f, y: 1121f, width: 173f, height: 53f)), default(HotspotSet));
         /// <summary>
         /// A 165x76 cut is offset by (5, 1) inside a 176x77 frame. 5 + 165 = 170, leaving 6 pixels
         /// of padding on the right, and 1 + 76 = 77.
         /// </summary>
-        public static readonly Sprite ForegroundMiddle = new Sprite(new Texture(Textures.Tex034, new Rectangle(x: 867f, y: 625f, w: 165f, h: 76f)), frame: new Rectangle(x: 0f, y: 0f, w: 176f, h: 77f), origin: new Vector2(x: 5f, y: 1f));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 894f, y: 1781f, w: 161f, h: 154f)), frame: new Rectangle(x: 0f, y: 0f, w: 162f, h: 154f), origin: new Vector2(x: 1f, y: 0f));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 963f, y: 961f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite ForegroundMiddle = new Sprite(new Texture(Textures.Tex034, new Rectangle(x: 867f, y: 625f, width: 165f, height: 76f)), frame: new Rectangle(x: 0f, y: 0f, width: 176f, height: 77f), origin: new Vector2(x: 5f, y: 1f));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 894f, y: 1781f, width: 161f, height: 154f)), frame: new Rectangle(x: 0f, y: 0f, width: 162f, height: 154f), origin: new Vector2(x: 1f, y: 0f));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 963f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         /// <summary>
         /// This level has five layers. At 1/24 s each, one pass is 5 / 24 ≈ 0.208 s, longer than
         /// the four-layer levels.
@@ -90,21 +90,21 @@ namespace Pressurizer
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class DLC2_Mission7 {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex009, new Rectangle(x: 0f, y: 1042f, w: 1290f, h: 520f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex009, new Rectangle(x: 0f, y: 1042f, width: 1290f, height: 520f)), default(HotspotSet));
         /// <summary>
         /// The 478x188 cut is offset by (11, 9) inside a 489x197 frame: 11 + 478 = 489 and 9 + 188
         /// = 197.
         /// </summary>
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1103f, y: 1197f, w: 478f, h: 188f)), frame: new Rectangle(x: 0f, y: 0f, w: 489f, h: 197f), origin: new Vector2(x: 11f, y: 9f));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1284f, y: 961f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1103f, y: 1197f, width: 478f, height: 188f)), frame: new Rectangle(x: 0f, y: 0f, width: 489f, height: 197f), origin: new Vector2(x: 11f, y: 9f));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1284f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, Foreground, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class DLC2_Mission8 {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex010, new Rectangle(x: 0f, y: 0f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex017, new Rectangle(x: 0f, y: 506f, w: 1248f, h: 112f)), default(HotspotSet));
-        public static readonly Sprite Lightmap1 = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1605f, y: 961f, w: 320f, h: 105f)), default(HotspotSet));
-        public static readonly Sprite Lightmap2 = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 0f, y: 1067f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex010, new Rectangle(x: 0f, y: 0f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex017, new Rectangle(x: 0f, y: 506f, width: 1248f, height: 112f)), default(HotspotSet));
+        public static readonly Sprite Lightmap1 = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1605f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
+        public static readonly Sprite Lightmap2 = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 0f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         /// <summary>
         /// This level has two lightmaps, in adjacent Tex029 cells: the last cell of row 961 and the
         /// first cell of row 1067. Lightmap1 plays before Lightmap2.
@@ -113,30 +113,30 @@ namespace Pressurizer
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class FirstTutorial {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex010, new Rectangle(x: 0f, y: 521f, w: 1290f, h: 520f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex010, new Rectangle(x: 0f, y: 521f, width: 1290f, height: 520f)), default(HotspotSet));
         /// <summary>
         /// The padding here is uneven. The 149-wide cut starts at x 55 and ends at 204, which is 8
         /// short of the 212-wide frame. Vertically, 9 + 119 = 128. Do not assume trimmed cuts are
         /// centred.
         /// </summary>
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 175f, y: 1358f, w: 149f, h: 119f)), frame: new Rectangle(x: 0f, y: 0f, w: 212f, h: 128f), origin: new Vector2(x: 55f, y: 9f));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex019, new Rectangle(x: 0f, y: 1179f, w: 460f, h: 231f)), frame: new Rectangle(x: 0f, y: 0f, w: 460f, h: 241f), origin: new Vector2(x: 0f, y: 10f));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 321f, y: 1067f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 175f, y: 1358f, width: 149f, height: 119f)), frame: new Rectangle(x: 0f, y: 0f, width: 212f, height: 128f), origin: new Vector2(x: 55f, y: 9f));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex019, new Rectangle(x: 0f, y: 1179f, width: 460f, height: 231f)), frame: new Rectangle(x: 0f, y: 0f, width: 460f, height: 241f), origin: new Vector2(x: 0f, y: 10f));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 321f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, ForegroundLeft, ForegroundRight, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class FourthTutorial {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex010, new Rectangle(x: 0f, y: 1042f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex018, new Rectangle(x: 614f, y: 617f, w: 59f, h: 244f)), default(HotspotSet));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex038, new Rectangle(x: 399f, y: 497f, w: 59f, h: 41f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 642f, y: 1067f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex010, new Rectangle(x: 0f, y: 1042f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex018, new Rectangle(x: 614f, y: 617f, width: 59f, height: 244f)), default(HotspotSet));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex038, new Rectangle(x: 399f, y: 497f, width: 59f, height: 41f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 642f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, ForegroundLeft, ForegroundRight, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class GreatDismalSwampVA {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex011, new Rectangle(x: 0f, y: 0f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex016, new Rectangle(x: 0f, y: 1704f, w: 1280f, h: 167f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 963f, y: 1067f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex011, new Rectangle(x: 0f, y: 0f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex016, new Rectangle(x: 0f, y: 1704f, width: 1280f, height: 167f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 963f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         /// <summary>
         /// This is a separate part-based animation that plays alongside the keyframe Animation
         /// below. It is not one of its Frames. Its default variant spans 0 to 0.29166666 s, which
@@ -157,20 +157,20 @@ namespace Pressurizer
                         Frames = new Dictionary<int, Scene>() {
                             {1,
                             Scene.Group(
-                                Scene.Space(new Rectangle(x: 0f, y: 0f, w: 417f, h: 85f)),
-                                Scene.FromTexture(new Texture(Textures.Tex034, new Rectangle(x: 0f, y: 79f, w: 412f, h: 78f))).Translate(new Vector2(x: 2f, y: 1f))
+                                Scene.Space(new Rectangle(x: 0f, y: 0f, width: 417f, height: 85f)),
+                                Scene.FromTexture(new Texture(Textures.Tex034, new Rectangle(x: 0f, y: 79f, width: 412f, height: 78f))).Translate(new Vector2(x: 2f, y: 1f))
                             ).MoveOrigin(208.5f, 42.5f)
                           },
                             {2,
                             Scene.Group(
-                                Scene.Space(new Rectangle(x: 0f, y: 0f, w: 417f, h: 85f)),
-                                Scene.FromTexture(new Texture(Textures.Tex033, new Rectangle(x: 1335f, y: 1380f, w: 417f, h: 81f))).Translate(new Vector2(x: 0f, y: 0f))
+                                Scene.Space(new Rectangle(x: 0f, y: 0f, width: 417f, height: 85f)),
+                                Scene.FromTexture(new Texture(Textures.Tex033, new Rectangle(x: 1335f, y: 1380f, width: 417f, height: 81f))).Translate(new Vector2(x: 0f, y: 0f))
                             ).MoveOrigin(208.5f, 42.5f)
                           },
                             {3,
                             Scene.Group(
-                                Scene.Space(new Rectangle(x: 0f, y: 0f, w: 417f, h: 85f)),
-                                Scene.FromTexture(new Texture(Textures.Tex033, new Rectangle(x: 0f, y: 1044f, w: 414f, h: 84f))).Translate(new Vector2(x: 3f, y: 1f))
+                                Scene.Space(new Rectangle(x: 0f, y: 0f, width: 417f, height: 85f)),
+                                Scene.FromTexture(new Texture(Textures.Tex033, new Rectangle(x: 0f, y: 1044f, width: 414f, height: 84f))).Translate(new Vector2(x: 3f, y: 1f))
                             ).MoveOrigin(208.5f, 42.5f)
                           }
                         },
@@ -200,19 +200,19 @@ namespace Pressurizer
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class HoustonTX {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex011, new Rectangle(x: 0f, y: 521f, w: 1290f, h: 520f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex011, new Rectangle(x: 0f, y: 521f, width: 1290f, height: 520f)), default(HotspotSet));
         /// <summary>
         /// This foreground is a 121x520 strip, as tall as the full background height.
         /// </summary>
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex000, new Rectangle(x: 1915f, y: 875f, w: 121f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1284f, y: 1067f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex000, new Rectangle(x: 1915f, y: 875f, width: 121f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1284f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, Foreground, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
       }
       public static class LasVegasNV {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex011, new Rectangle(x: 0f, y: 1042f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex003, new Rectangle(x: 1787f, y: 1462f, w: 117f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1605f, y: 1067f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex011, new Rectangle(x: 0f, y: 1042f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex003, new Rectangle(x: 1787f, y: 1462f, width: 117f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1605f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, Foreground, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
         /// <summary>
@@ -221,34 +221,34 @@ namespace Pressurizer
         /// in that order for the loop to read correctly.
         /// </summary>
         public static class Fire {
-          public static readonly Sprite fireLoop_00104 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1250f, y: 498f, w: 92f, h: 123f)),
+          public static readonly Sprite fireLoop_00104 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1250f, y: 498f, width: 92f, height: 123f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 46.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00105 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1343f, y: 498f, w: 93f, h: 123f)),
+          public static readonly Sprite fireLoop_00105 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1343f, y: 498f, width: 93f, height: 123f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 46.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00106 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1187f, y: 0f, w: 94f, h: 124f)),
+          public static readonly Sprite fireLoop_00106 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1187f, y: 0f, width: 94f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 47.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00107 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1282f, y: 0f, w: 93f, h: 124f)),
+          public static readonly Sprite fireLoop_00107 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1282f, y: 0f, width: 93f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 47.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00108 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1437f, y: 498f, w: 94f, h: 123f)),
+          public static readonly Sprite fireLoop_00108 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1437f, y: 498f, width: 94f, height: 123f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 48.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00109 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1376f, y: 0f, w: 95f, h: 124f)),
+          public static readonly Sprite fireLoop_00109 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1376f, y: 0f, width: 95f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 49.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00110 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1472f, y: 0f, w: 96f, h: 124f)),
+          public static readonly Sprite fireLoop_00110 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1472f, y: 0f, width: 96f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 49.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00111 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1569f, y: 0f, w: 96f, h: 124f)),
+          public static readonly Sprite fireLoop_00111 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1569f, y: 0f, width: 96f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 49.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00112 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1666f, y: 0f, w: 93f, h: 124f)),
+          public static readonly Sprite fireLoop_00112 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1666f, y: 0f, width: 93f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 46.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00113 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1760f, y: 0f, w: 93f, h: 124f)),
+          public static readonly Sprite fireLoop_00113 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1760f, y: 0f, width: 93f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 46.36956f, y: 45.47102f)))
             );
           /// <summary>
@@ -256,37 +256,37 @@ namespace Pressurizer
           /// (46.47 or 47.47) because these cuts are 125 tall instead of 123 or 124. Atlas
           /// membership does not follow frame order.
           /// </summary>
-          public static readonly Sprite fireLoop_00114 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 1944f, y: 1556f, w: 91f, h: 125f)),
+          public static readonly Sprite fireLoop_00114 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 1944f, y: 1556f, width: 91f, height: 125f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 44.36956f, y: 47.47102f)))
             );
-          public static readonly Sprite fireLoop_00115 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 171f, y: 1682f, w: 91f, h: 125f)),
+          public static readonly Sprite fireLoop_00115 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 171f, y: 1682f, width: 91f, height: 125f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 44.36956f, y: 46.47102f)))
             );
-          public static readonly Sprite fireLoop_00116 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 263f, y: 1682f, w: 91f, h: 125f)),
+          public static readonly Sprite fireLoop_00116 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 263f, y: 1682f, width: 91f, height: 125f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 44.36956f, y: 47.47102f)))
             );
-          public static readonly Sprite fireLoop_00117 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 355f, y: 1682f, w: 91f, h: 125f)),
+          public static readonly Sprite fireLoop_00117 = new Sprite(new Texture(Textures.Tex026, new Rectangle(x: 355f, y: 1682f, width: 91f, height: 125f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 44.36956f, y: 47.47102f)))
             );
-          public static readonly Sprite fireLoop_00118 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1854f, y: 0f, w: 89f, h: 124f)),
+          public static readonly Sprite fireLoop_00118 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1854f, y: 0f, width: 89f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 42.36956f, y: 46.47102f)))
             );
-          public static readonly Sprite fireLoop_00119 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1944f, y: 0f, w: 89f, h: 124f)),
+          public static readonly Sprite fireLoop_00119 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1944f, y: 0f, width: 89f, height: 124f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 42.36956f, y: 46.47102f)))
             );
-          public static readonly Sprite fireLoop_00120 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1532f, y: 498f, w: 90f, h: 123f)),
+          public static readonly Sprite fireLoop_00120 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1532f, y: 498f, width: 90f, height: 123f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 43.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00121 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1623f, y: 498f, w: 90f, h: 123f)),
+          public static readonly Sprite fireLoop_00121 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1623f, y: 498f, width: 90f, height: 123f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 43.36956f, y: 45.47102f)))
             );
-          public static readonly Sprite fireLoop_00122 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1913f, y: 746f, w: 89f, h: 122f)),
+          public static readonly Sprite fireLoop_00122 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 1913f, y: 746f, width: 89f, height: 122f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 43.36956f, y: 44.47102f)))
             );
-          public static readonly Sprite fireLoop_00123 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 0f, y: 992f, w: 89f, h: 122f)),
+          public static readonly Sprite fireLoop_00123 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 0f, y: 992f, width: 89f, height: 122f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 43.36956f, y: 44.47102f)))
             );
-          public static readonly Sprite fireLoop_00124 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 90f, y: 992f, w: 90f, h: 122f)),
+          public static readonly Sprite fireLoop_00124 = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 90f, y: 992f, width: 90f, height: 122f)),
           new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(x: 44.36956f, y: 44.47102f)))
             );
           /// <summary>
@@ -298,8 +298,8 @@ namespace Pressurizer
         }
       }
       public static class NewGamePlus_FourthTutorial {
-        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex012, new Rectangle(x: 0f, y: 0f, w: 1290f, h: 520f)), default(HotspotSet));
-        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 0f, y: 1173f, w: 320f, h: 105f)), default(HotspotSet));
+        public static readonly Sprite Background = new Sprite(new Texture(Textures.Tex012, new Rectangle(x: 0f, y: 0f, width: 1290f, height: 520f)), default(HotspotSet));
+        public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 0f, y: 1173f, width: 320f, height: 105f)), default(HotspotSet));
         /// <summary>
         /// There is no foreground layer here, so the cycle is only two frames: 2 / 24 ≈ 0.083 s per
         /// pass.
