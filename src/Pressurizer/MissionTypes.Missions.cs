@@ -138,8 +138,8 @@ namespace Pressurizer
 			Stories(SecondTutorial, StoryTypes.Chapter1Pre, Maybe.Nothing);
 			Archetypes.RegisterFlavor(Archetype.Mission, ID.SecondTutorial, SecondTutorial);
 
-			// The heavy wreckage props fire on the outer lanes (see OnMissionStart); repairs keep the
-			// player's ironclads going.
+			// Burning heavy wreckage (set going by OnMissionStart) blocks the outer lanes; repairs
+			// keep the player's ironclads going.
 			Describe(ThirdTutorial, L._("Boston"), L._("Massachusetts"), 1225, 210, Levels.Boston,
 				BackgroundTypes.ThirdTutorial, Music.Training, Sounds.Soundscapes.GrassyPlain, InterfaceTheme.North, ArtificialPlayerConfigurations.Idle);
 			ThirdTutorial.IncludedInTheDemo = true;
