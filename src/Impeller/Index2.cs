@@ -46,6 +46,11 @@ namespace Impeller
             return new Index2(a.I - b.I, a.J - b.J);
         }
 
+        public static Index2 operator *(Index2 a, int scale)
+        {
+            return new Index2(a.I * scale, a.J * scale);
+        }
+
         public static bool operator ==(Index2 a, Index2 b)
         {
             return a.I == b.I && a.J == b.J;

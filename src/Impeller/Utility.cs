@@ -138,6 +138,12 @@ namespace Impeller
 			return firstTwo.Length == 1 ? firstTwo[0] : Maybe<T>.Nothing;
 		}
 
+		public static Maybe<T> MaxOrNothing<T>(this IEnumerable<T> sequence)
+		{
+			var items = sequence.ToArray();
+			return items.Length > 0 ? items.Max() : Maybe<T>.Nothing;
+		}
+
 		public static Maybe<T> PeekOrNothing<T>(this Queue<T> queue)
 		{
 			return queue.Count > 0 ? queue.Peek() : Maybe<T>.Nothing;

@@ -32,20 +32,20 @@ namespace Pressurizer
 		public static readonly Dictionary<DeployAnimation, float> DeployDurations = new Dictionary<DeployAnimation, float>
 		{
 			{ DeployAnimation.None, 0f },
-			{ DeployAnimation.Jetpack, 1.2f },
-			{ DeployAnimation.DespawnWarp, 1.1f },
-			{ DeployAnimation.WarpIn, 1.0f },
-			{ DeployAnimation.Parachute, 1.4f },
-			{ DeployAnimation.Glide, 0.75f },
-			{ DeployAnimation.Crushing, 1.2f },
-			{ DeployAnimation.Boost, 0.75f },
-			{ DeployAnimation.Fall, 0.5f + Sprites.Animations.Chassis.Jetpack.Descend.Frames.Length / 24f },
-			{ DeployAnimation.Shield, 0.33f },
-			{ DeployAnimation.Light, 2f },
-			{ DeployAnimation.Warp, DeployGlideTime },
-			{ DeployAnimation.MusketMilitiaSpecial, Sprites.Animations.Infantry.MusketMilitia.SpecialDeploy.Frames.Length / 24f },
-			{ DeployAnimation.RifleMilitiaSpecial, Sprites.Animations.Infantry.ConfederateVeteranRiflemen.SpecialDeploy.Frames.Length / 24f },
-			{ DeployAnimation.PushedOut, 1.590f }
+			{ DeployAnimation.WalkInFromOffscreen, 1.2f },
+			{ DeployAnimation.WalkInFromOffscreenMinus10, 1.1f },
+			{ DeployAnimation.WalkInFromOffscreenMinus20, 1.0f },
+			{ DeployAnimation.WalkInFromOffscreenPlus20, 1.4f },
+			{ DeployAnimation.WalkInSingleSquare, 0.75f },
+			{ DeployAnimation.Decloak, 1.2f },
+			{ DeployAnimation.PopUp, 0.75f },
+			{ DeployAnimation.Jetpack, 0.5f + Sprites.Animations.Chassis.Jetpack.Descend.Frames.Length / 24f },
+			{ DeployAnimation.SpawnedInSquare, 0.33f },
+			{ DeployAnimation.ManeuverInFromOffscreen, 2f },
+			{ DeployAnimation.GliderMilitia, DeployGlideTime },
+			{ DeployAnimation.TrapDoorMilitia, Sprites.Animations.Infantry.MusketMilitia.SpecialDeploy.Frames.Length / 24f },
+			{ DeployAnimation.ConfederateAssassin, Sprites.Animations.Infantry.ConfederateVeteranRiflemen.SpecialDeploy.Frames.Length / 24f },
+			{ DeployAnimation.Jaegerwalker, 1.590f }
 		};
 
 		/// <summary>

@@ -224,7 +224,7 @@ namespace Pressurizer
         public Vector2 LanePosition { get { return new Vector2(Transform.Position.X, State == AnimState.Deploying ? deployEndPosition.Y : Transform.Position.Y); } }
         public float Alpha { get { return Transform.Alpha; } }
         public bool FacesLeft { get; private set; }
-        public BattlefieldLayer Layer { get { return (burningAnimation.HasValue ? BattlefieldLayer.OnFireFG : BattlefieldLayer.MarcherFG); } }
+        public BattlefieldLayer Layer { get { return (burningAnimation.HasValue ? BattlefieldLayer.MarcherLightEffects : BattlefieldLayer.Marchers); } }
         public bool IsOnFire { get { return burningAnimation.HasValue; } }
         public Impeller.Scene Shadow {
             get {

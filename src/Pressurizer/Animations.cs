@@ -597,7 +597,7 @@ namespace Pressurizer
 
             marcher.Animation.Move(pos, pos + (280f * vel), duration,
             marcher.Marcher.MarcherStats.Marcher.PlayExitAnimationOnVictory
-                       ? MoveFlags.PlayWhileMoving : MoveFlags.None);
+                       ? MoveFlags.FarOffscreen : MoveFlags.None);
 
             // Let's stay in the animation bin for reasonable period of time, so
             // you can see this guy walking into the horizon.

@@ -1,6 +1,6 @@
 using System;
 using Impeller;
-using Sprites;
+using static Pressurizer.Sprites;
 
 namespace Pressurizer
 {

@@ -98,7 +98,7 @@ namespace Pressurizer {
             }
 
             int victoryPointsRequiredForHumanTeamToWin = Players.Values.Where(player => player.Team != Mission.OpponentTeam).Count() > 1 ? modeSettings.CoOpVictoryPointGoal.Or(modeSettings.NormalVictoryPointGoal) : modeSettings.NormalVictoryPointGoal;
-            if (gameMode == GameMode.Story) {
+            if (gameMode == GameMode.Campaign) {
                 bool anyPlayerNeedsToReadStory = missionType.StoryBeforeMission.HasValue && clientInfo.Any(client => !client.IsArtificialPlayer && !client.StoriesSeen.Contains(missionType.StoryBeforeMission.Value));
                 storyToShowBeforeMission = anyPlayerNeedsToReadStory ? Maybe.Just(missionType.StoryBeforeMission.Value) : Maybe.Nothing;
                 bool anyPlayerNeedsToReadSecondStory = missionType.StoryAfterMission.HasValue && clientInfo.Any(client => !client.IsArtificialPlayer && !client.StoriesSeen.Contains(missionType.StoryAfterMission.Value));
@@ -194,7 +194,7 @@ namespace Pressurizer {
 
         public float SecondsForReactPhase {
             get {
-                if (Mission.Tutorial.HasValue && GameMode == GameMode.Story) {
+                if (Mission.Tutorial.HasValue && GameMode == GameMode.Campaign) {
                     return Mission.Tutorial.Value.SecondsForReactPhase;
                 }
                 if (GameMode == GameMode.Puzzle) {
@@ -288,7 +288,7 @@ namespace Pressurizer {
                         target.Value.Marcher.ActivateAura(aura);
                     }
 
-                    if (attackEvent.ReloadDuration != null && attackEvent.Attacker.HasValue) {
+                    if (attackEvent.ReloadDuration.HasValue && attackEvent.Attacker.HasValue) {
                         if (attackEvent.Attacker.Value.Marcher.Equipment.ContainsKey(EquipmentSlot.Primary)) {
                             attackEvent.Attacker.Value.Marcher.Equipment[EquipmentSlot.Primary].ReloadTurnsRemainingDisplayed = attackEvent.ReloadDuration.Value;
                         }
@@ -706,7 +706,7 @@ namespace Pressurizer {
             pendingDeployPreviews.Clear();
             FlagVaryingInformationAsChanged();
             Mission.GetSettings(GameMode).OnReactPhaseStart(this);
-            if (ralrizoJetAttackLane != null) {
+            if (ralrizoJetAttackLane.HasValue) {
                 var jetAttackLane = ralrizoJetAttackLane.Value;
                 QueueBattlefieldEvent(GameConstants.TimeBeforeRalrizoJetHits - 0.20f, new CustomEvent("play Ralrizo flyby animation", () => {
                     PlayAnimation(new Index2(0, jetAttackLane), Animation.RalrizoFlyby);
@@ -870,7 +870,7 @@ namespace Pressurizer {
 #endif 
                     foreach (var key in entity.Marcher.Equipment.Where(kvp => kvp.Value.Card.Equipment.RedundantSystems > 0).Select(kvp => kvp.Key).ToArray()) {
                         entity.Marcher.Unequip(key);
-                        PlayAnimation(entity, key == EquipmentSlot.Primary ? Animation.IroncladLosesPrimaryBecauseOfRedundancy : Animation.IroncladLosesAuxiliaryBecauseOfRedundancy);
+                        PlayAnimation(entity, key == EquipmentSlot.Primary ? Animation.UnitUnequipsPrimary : Animation.UnitUnequipsSecondary);
                     }
 
                     FlagUnitAsChanged(entity);
@@ -1227,7 +1227,7 @@ namespace Pressurizer {
             float flagBonusPer = NumberOfFlags == 0 ? 0 : ((float) settings.FlagAPT) / NumberOfFlags;
             double apt = Mission.GetSettings(GameMode).BaseAPT + CurrentStageData.ApplyOrDefault(0.0, (x) => x.BaseAPTAdjustment);
             float thing = (float) apt + (flagBonusPer * NumberOfControlPointsControlledByPlayer(player));
-            if (GameMode == GameMode.Story || GameMode == GameMode.GrudgeMatch) {
+            if (GameMode == GameMode.Campaign || GameMode == GameMode.GrudgeMatch) {
                 if (player.Team == Mission.OpponentTeam) {
                     thing += Mission.ArtificialPlayerConfiguration.BonusAPT;
                     if (GameMode == GameMode.GrudgeMatch) {
@@ -1280,7 +1280,7 @@ namespace Pressurizer {
                 return;
             }
 
-            if (pendingAction.PendingCard.Type.Cost != null && pendingAction.PendingCard.Type.Cost.Value <= player.AvailableActionPoints) {
+            if (pendingAction.PendingCard.Type.Cost.HasValue && pendingAction.PendingCard.Type.Cost.Value <= player.AvailableActionPoints) {
                 player.SpendActionPoints(pendingAction.PendingCard.Type.Cost.Value);
                 if (InReactPhase) {
                     RunPendingAction(pendingAction);
@@ -1349,7 +1349,7 @@ namespace Pressurizer {
         /// </summary>
         public void StartOrStopMarcher(Entity marcher, StopOrGo control) {
             if (GetPositionOfEntity(marcher).HasValue) {
-                if (GameMode == GameMode.Story && Mission.Tutorial.HasValue && Mission.Tutorial.Value.BlockControlChanges) {
+                if (GameMode == GameMode.Campaign && Mission.Tutorial.HasValue && Mission.Tutorial.Value.BlockControlChanges) {
                     return;
                 }
                 if (marcher.Marcher.ControlLocked || marcher.Marcher.Immobile) {
@@ -1616,7 +1616,7 @@ namespace Pressurizer {
             }
 
             if (!card.Equipment.SuppressEquipAnimation) {
-                PlayAnimation(thing, card.Equipment.EquipAnimation.Or(card.Equipment.Slot == EquipmentSlot.Primary ? Animation.UnitEquipsPrimary : Animation.UnitEquipsAuxiliary));
+                PlayAnimation(thing, card.Equipment.EquipAnimation.Or(card.Equipment.Slot == EquipmentSlot.Primary ? Animation.UnitEquipsPrimary : Animation.UnitEquipsSecondary));
             }
 
             Maybe<Index2> maybePosition = GetPositionOfEntity(thing);
@@ -1660,7 +1660,7 @@ namespace Pressurizer {
             } else if (damage > 0) {
                 if (!damageInflictingTeam.ValueEquals(thing.Marcher.Team)) {
                     if (!bypassInvulnerabilityAndArmor && thing.Marcher.Invulnerable) {
-                        var animation = thing.Marcher.MarcherStats == CardTypes.Ralrizo ? Animation.UnitDeflectsHitWithArmorLocomotive : Animation.UnitDeflectsHitWithArmorBulbtleship;
+                        var animation = Animation.UnitDeflectsHitViaInvulnerability;
                         PlayAnimation(thing, animation);
                         TriggerAchievementEvent(AchievementEventType.UnitDeflectsDamageUsingArmor, thing, Maybe.Nothing, Maybe.Nothing);
                     } else {
@@ -1669,7 +1669,7 @@ namespace Pressurizer {
                             TriggerAchievementEvent(AchievementEventType.UnitDeflectsDamageUsingArmor, thing, Maybe.Nothing, Maybe.Nothing);
                         } else {
                             thing.Marcher.TakeDamage(damage);
-                            PlayAnimation(thing, setsUnitsOnFire ? Animation.UnitOnFire : hitAnimation);
+                            PlayAnimation(thing, setsUnitsOnFire ? Animation.UnitHitByFire : hitAnimation);
                             if (thing.Marcher.CurrentHealth <= 0 && setsUnitsOnFire && thing.Marcher.MarcherStats.Suit == CardSuit.Infantry) {
                                 PlayAnimation(thing, Animation.UnitSetOnFire);
                             }
@@ -1755,7 +1755,7 @@ namespace Pressurizer {
                             effectInterface.Value.TriggerTrap(destination, true);
                             foreach (var key in thing.Marcher.Equipment.Where(kvp => kvp.Value.Card.Equipment.RemovedWhenUnitMoves).Select(kvp => kvp.Key).ToArray()) {
                                 thing.Marcher.Unequip(key);
-                                effectInterface.Value.PlayAnimation(thing, key == EquipmentSlot.Primary ? Animation.UnitUnequipsPrimary : Animation.UnitUnequipsAuxiliary);
+                                effectInterface.Value.PlayAnimation(thing, key == EquipmentSlot.Primary ? Animation.UnitUnequipsPrimary : Animation.UnitUnequipsSecondary);
                             }
                             if (effectInterface.Value.IsMarcherInEnemySpawnArea(thing) && thing.Marcher.Control == StopOrGo.Stop) {
                                 effectInterface.Value.StartOrStopMarcher(thing, StopOrGo.Go);
@@ -1925,7 +1925,7 @@ namespace Pressurizer {
         }
 
         private void SendEndOfGameInformationToPlayers(Maybe<TeamChoice> winningTeam, bool showTutorialFailureHint) {
-            bool isStoryMode = GameMode == GameMode.Story || GameMode == GameMode.GrudgeMatch;
+            bool isStoryMode = GameMode == GameMode.Campaign || GameMode == GameMode.GrudgeMatch;
             var isHumanVictory = false;
             if (isStoryMode && winningTeam.ValueEquals(Mission.OpponentTeam.Opposite())) {
                 isHumanVictory = true;

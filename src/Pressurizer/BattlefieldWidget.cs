@@ -70,13 +70,13 @@ namespace Pressurizer
 				{
 					if (GameConstants.IsDebugBuild && evt.Key == Key.F9)
 					{
-						nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, forceColor: false);
+						nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, false);
 					}
 				}),
 				Scene.Dynamic(GetScene)
 			);
 
-			nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, forceColor: true);
+			nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, true);
 		}
 
 		IEnumerable<LayerItem> GetHoverableThingsWithHighlightingApplied()
@@ -189,7 +189,7 @@ namespace Pressurizer
 					target => target.Equals(pseudoTarget),
 					() => false);
 
-				var inTutorialControlLockdown = battlefield.FixedGameInformation.GameMode == GameMode.Story
+				var inTutorialControlLockdown = battlefield.FixedGameInformation.GameMode == GameMode.Campaign
 												&& battlefield.Mission.Tutorial.HasValue
 												&& battlefield.Mission.Tutorial.Value.BlockControlChanges;
 
@@ -825,7 +825,7 @@ namespace Pressurizer
 			// already at or below zero.
 			if (nextBattlefieldEffectTime <= 0)
 			{
-				nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, forceColor: false);
+				nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, false);
 			}
 
 			muzzleFlashTimeline.Update(secondsElapsed);

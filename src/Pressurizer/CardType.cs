@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using Impeller;
-using Impeller.TestScripts.SandboxGame;
 #endregion
 
 namespace Pressurizer

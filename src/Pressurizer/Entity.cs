@@ -238,7 +238,7 @@ namespace Pressurizer
 				}
 
 				// Allies and friends share white range overlays; every other ownership gets black.
-				var rangeColor = ownership == RelativeOwnership.Ally ? Color4.White : (ownership == RelativeOwnership.Friend ? Color4.White : Color4.Black);
+				var rangeColor = ownership == RelativeOwnership.Owned ? Color4.White : (ownership == RelativeOwnership.Friend ? Color4.White : Color4.Black);
 				// Unless the unit is hovered, alpha grows with damage magnitude: a damage of 3
 				// gives 0.15 + 0.15 = 0.3, and black overlays add another 0.15, giving 0.45.
 				var rangeAlpha = isHovered ? 0.5f : 0.15f + 0.05f * Math.Abs(effectiveDamage);
@@ -285,13 +285,13 @@ namespace Pressurizer
 				// The lock icon wins over stop, so a unit that normally moves but has been slowed
 				// to zero shows as locked, not stopped.
 				if (Marcher.ControlLocked || Marcher.MarcherStats.Marcher.Immobile || (Marcher.MarcherStats.Marcher.Speed > 0 && Marcher.EffectiveSpeed == 0)) {
-					statusBarScene = ownership == RelativeOwnership.Ally ? Sprites.UI.Battlefield.Locked : Sprites.UI.Battlefield.LockedOther;
-				} else if (Marcher.Control == UnitBehaviorChoice.Brake || (Marcher.MarcherStats.Marcher.Speed == 0 && Marcher.EffectiveSpeed == 0)) {
-					statusBarScene = ownership == RelativeOwnership.Ally ? Sprites.UI.Battlefield.Stop : Sprites.UI.Battlefield.StopOther;
+					statusBarScene = ownership == RelativeOwnership.Owned ? Sprites.UI.Battlefield.Locked : Sprites.UI.Battlefield.LockedOther;
+				} else if (Marcher.Control == StopOrGo.Stop || (Marcher.MarcherStats.Marcher.Speed == 0 && Marcher.EffectiveSpeed == 0)) {
+					statusBarScene = ownership == RelativeOwnership.Owned ? Sprites.UI.Battlefield.Stop : Sprites.UI.Battlefield.StopOther;
 				} else if (Marcher.MarcherStats.Marcher.MovesBackward) {
-					statusBarScene = ownership == RelativeOwnership.Ally ? (startsOnLeft ? Sprites.UI.Battlefield.GoRight : Sprites.UI.Battlefield.GoLeft) : (startsOnLeft ? Sprites.UI.Battlefield.GoRightOther : Sprites.UI.Battlefield.GoLeftOther);
+					statusBarScene = ownership == RelativeOwnership.Owned ? (startsOnLeft ? Sprites.UI.Battlefield.GoRight : Sprites.UI.Battlefield.GoLeft) : (startsOnLeft ? Sprites.UI.Battlefield.GoRightOther : Sprites.UI.Battlefield.GoLeftOther);
 				} else {
-					statusBarScene = ownership == RelativeOwnership.Ally ? (startsOnLeft ? Sprites.UI.Battlefield.GoLeft : Sprites.UI.Battlefield.GoRight) : (startsOnLeft ? Sprites.UI.Battlefield.GoLeftOther : Sprites.UI.Battlefield.GoRightOther);
+					statusBarScene = ownership == RelativeOwnership.Owned ? (startsOnLeft ? Sprites.UI.Battlefield.GoLeft : Sprites.UI.Battlefield.GoRight) : (startsOnLeft ? Sprites.UI.Battlefield.GoLeftOther : Sprites.UI.Battlefield.GoRightOther);
 				}
 
 				// Enemy immobile units never show a stop/go icon, and hideStopGo suppresses it for
@@ -313,7 +313,7 @@ namespace Pressurizer
 				for (int p = (int)(Marcher.EffectiveMaxHealth - 1); p >= 0; p--) {
 					Scene healthPip = Sprites.UI.Battlefield.HealthEmpty;
 					if (Marcher.CurrentHealth > p) {
-						healthPip = ownership == RelativeOwnership.Ally ? Sprites.UI.Battlefield.HealthFull : Sprites.UI.Battlefield.HealthFullOther;
+						healthPip = ownership == RelativeOwnership.Owned ? Sprites.UI.Battlefield.HealthFull : Sprites.UI.Battlefield.HealthFullOther;
 					}
 					statusBarScene = statusBarScene.AddAt(RectRegion.Bottom, -1, healthPip);
 				}

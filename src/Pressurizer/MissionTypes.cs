@@ -104,10 +104,10 @@ namespace Pressurizer
 		}
 		private static void AddFallingLeaves(Population pop)
 		{
-			var emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(73, 63), BattlefieldLayer.AmbientEffectsFirst, 10);
+			var emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(73, 63), (int)BattlefieldLayer.EffectsAboveForegroundArt, 10);
 			emitter.Delay(0.1f);
 			pop.ParticleSystem.AddEmitter(emitter);
-			emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(960, 52), BattlefieldLayer.AmbientEffectsFirst, 10);
+			emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(960, 52), (int)BattlefieldLayer.EffectsAboveForegroundArt, 10);
 			emitter.Delay(0.1f);
 			pop.ParticleSystem.AddEmitter(emitter);
 		}
@@ -117,7 +117,7 @@ namespace Pressurizer
 		}
 		private static void AddNarrowFallingLeaves(Population pop)
 		{
-			var emitter = new ParticleEmitter(ParticleTypes.LeavesFallingNarrow, 20, new Vector2(798, -40), BattlefieldLayer.AmbientEffectsFirst, 10);
+			var emitter = new ParticleEmitter(ParticleTypes.LeavesFallingNarrow, 20, new Vector2(798, -40), (int)BattlefieldLayer.EffectsAboveForegroundArt, 10);
 			emitter.Delay(0.1f);
 			pop.ParticleSystem.AddEmitter(emitter);
 		}
@@ -137,10 +137,10 @@ namespace Pressurizer
 		}
 		private static void AddFallingLeavesRepeat(Population pop)
 		{
-			var emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(73, 63), BattlefieldLayer.AmbientEffectsFirst, 10);
+			var emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(73, 63), (int)BattlefieldLayer.EffectsAboveForegroundArt, 10);
 			emitter.Delay(0.1f);
 			pop.ParticleSystem.AddEmitter(emitter);
-			emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(960, 52), BattlefieldLayer.AmbientEffectsFirst, 10);
+			emitter = new ParticleEmitter(ParticleTypes.LeavesFalling, 20, new Vector2(960, 52), (int)BattlefieldLayer.EffectsAboveForegroundArt, 10);
 			emitter.Delay(0.1f);
 			pop.ParticleSystem.AddEmitter(emitter);
 		}
@@ -150,7 +150,7 @@ namespace Pressurizer
 		}
 		private static void AddNarrowFallingLeavesRepeat(Population pop)
 		{
-			var emitter = new ParticleEmitter(ParticleTypes.LeavesFallingNarrow, 20, new Vector2(798, -40), BattlefieldLayer.AmbientEffectsFirst, 10);
+			var emitter = new ParticleEmitter(ParticleTypes.LeavesFallingNarrow, 20, new Vector2(798, -40), (int)BattlefieldLayer.EffectsAboveForegroundArt, 10);
 			emitter.Delay(0.1f);
 			pop.ParticleSystem.AddEmitter(emitter);
 		}
@@ -184,11 +184,11 @@ namespace Pressurizer
 			var bossBodySegmentYPositionsToSpawn = new int[] { 0,1,2 };
 			foreach(var bodyY in bossBodySegmentYPositionsToSpawn)
 			{
-				var bodySegment = battlefield.CreateMarcher(CardTypes.PlantationBuildingInvisibleSegment, cpuPlayer);
+				var bodySegment = battlefield.CreateMarcher(CardTypes.PlantationBuildingInvisibleSegment, cpuPlayer, false);
 				// Hits on any segment are passed to the boss, so the building takes damage as one
 				// unit.
 				bodySegment.Marcher.MarcherToRedirectDamageTo = boss;
-				battlefield.DeployMarcher(new Index2(8, bodyY), bodySegment, playDeploySound: false, showPreview: false);
+				battlefield.DeployMarcher(new Index2(8, bodyY), bodySegment, false, false, true);
 			}
 		}
 		/// <summary>
@@ -239,9 +239,9 @@ namespace Pressurizer
 									var firstBodySegment = Utility.FirstOrNothing(battlefield.Squares.Where(x => x.Square.Item.HasValue && x.Square.Item.Value.Marcher.MarcherStats == CardTypes.FortPhantomBoss).Select(x => x.Square.Item.Value));
 									if (firstBodySegment.HasValue)
 									{
-										var bodySegment = battlefield.CreateMarcher(CardTypes.FortPhantomBossInvisibleSegment, cpuPlayer);
+										var bodySegment = battlefield.CreateMarcher(CardTypes.FortPhantomBossInvisibleSegment, cpuPlayer, false);
 										bodySegment.Marcher.MarcherToRedirectDamageTo = firstBodySegment.Value;
-										battlefield.DeployMarcher(new Index2(column, leftLocation.J), bodySegment, playDeploySound: false, showPreview: false);
+										battlefield.DeployMarcher(new Index2(column, leftLocation.J), bodySegment, false, false, true);
 									}
 								}
 							}
@@ -271,15 +271,15 @@ namespace Pressurizer
 							var elevatorToReplace = battlefield.GetSquare(locationToReplace).Value.Item.Value;
 							// Infantry occupants vanish instantly, anything else is taken apart
 							// mechanically.
-							var animation = elevatorToReplace.Marcher.MarcherStats.Suit == CardSuit.Infantry ? Animation.DismantleInstant : Animation.DismantleMechanical;
+							var animation = elevatorToReplace.Marcher.MarcherStats.Suit == CardSuit.Infantry ? Maybe<Animation>.Nothing : Animation.UnitDiesGenerically;
 							battlefield.RemoveMarcherFromGrid(elevatorToReplace, animation);
 							possibleLocations = new[] { locationToReplace };
 						}
 						var spawnLocation = battlefield.RandomGenerator.Choice(possibleLocations);
 						var turretCard = turretCards[spawnLocation];
-						var marcher = battlefield.CreateMarcher(turretCard, cpuPlayer);
+						var marcher = battlefield.CreateMarcher(turretCard, cpuPlayer, false);
 						marcher.Marcher.Equip(CardTypes.FortPhantomFlameJets);
-						battlefield.DeployMarcher(spawnLocation, marcher, animate: true);
+						battlefield.DeployMarcher(spawnLocation, marcher, false, true, false);
 					};
 
 					Action spawnElevator = () =>
@@ -298,8 +298,8 @@ namespace Pressurizer
 						{
 							var spawnLocation = battlefield.RandomGenerator.Choice(possibleLocations);
 							var elevatorCard = elevatorCards[spawnLocation];
-							var marcher = battlefield.CreateMarcher(elevatorCard, cpuPlayer);
-							battlefield.DeployMarcher(spawnLocation, marcher, animate: true);
+							var marcher = battlefield.CreateMarcher(elevatorCard, cpuPlayer, false);
+							battlefield.DeployMarcher(spawnLocation, marcher, false, true, false);
 							// Resetting to 0 makes the next modulo check pass right away, so a
 							// fresh elevator releases its first prototype on this update.
 							battlefield.ElevatorSpawnCounter = 0;
@@ -329,19 +329,19 @@ namespace Pressurizer
 							break;
 						case 5:
 							{
-								var boss = battlefield.CreateMarcher(CardTypes.FortPhantomBoss, cpuPlayer);
-								battlefield.DeployMarcher(new Index2(8, 0), boss, animate: true);
+								var boss = battlefield.CreateMarcher(CardTypes.FortPhantomBoss, cpuPlayer, false);
+								battlefield.DeployMarcher(new Index2(8, 0), boss, false, true, false);
 								// Rows 1 to 3 under the boss at (8, 0) become segments whose
 								// damage goes to the boss.
 								for (int i = 1; i < 4; ++i)
 								{
-									var bodySegment = battlefield.CreateMarcher(CardTypes.FortPhantomBossInvisibleSegment, cpuPlayer);
+									var bodySegment = battlefield.CreateMarcher(CardTypes.FortPhantomBossInvisibleSegment, cpuPlayer, false);
 									bodySegment.Marcher.MarcherToRedirectDamageTo = boss;
-									battlefield.DeployMarcher(new Index2(8, i), bodySegment, playDeploySound: false, showPreview: false);
+									battlefield.DeployMarcher(new Index2(8, i), bodySegment, false, false, true);
 								}
 								battlefield.RemoveTrap(new Index2(8, 0));
 								// The invisible blocker replaces any trap at the boss square.
-								battlefield.DeployTrap(new Index2(8, 0), TrapTypes.InvisibleBlocker, 0);
+								battlefield.DeployTrap(new Index2(8, 0), TrapTypes.InvisibleBlocker, 0, Maybe.Nothing);
 								battlefield.PlaySound(Sound.FortPhantomBossIdle);
 							}
 							break;
@@ -369,8 +369,8 @@ namespace Pressurizer
 								// With zero victory points full prototypes spawn; after that only
 								// shells.
 								var spawningElevatorPrototypeType = battlefield.TeamVictoryPoints[TeamChoice.LeftTeam] == 0 ? CardTypes.FortPhantomPrototype : CardTypes.PrototypeShell;
-								var prototype = battlefield.CreateMarcher(spawningElevatorPrototypeType, cpuPlayer);
-								battlefield.DeployMarcher(spawnerSquare.Location + new Index2(-1, 0), prototype, true, animate: true);
+								var prototype = battlefield.CreateMarcher(spawningElevatorPrototypeType, cpuPlayer, false);
+								battlefield.DeployMarcher(spawnerSquare.Location + new Index2(-1, 0), prototype, true, true, false);
 							}
 						}));
 					}

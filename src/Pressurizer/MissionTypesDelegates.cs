@@ -174,7 +174,7 @@ namespace Pressurizer {
 
             if (messageText.HasValue)
             {
-                var balloon = WoodblockTheme.SpeechBubble(messageText.Value, ComicMarkup.DefaultConfig, 150, Direction.Right1);
+                var balloon = WoodblockTheme.SpeechBubble(messageText.Value, ComicMarkup.DefaultConfig, 150, Direction.Right);
                 var balloonAnim = Sprites.Story.SpeechBubbleExpand.Create();
                 balloonAnim.Variant = new AnimationVariant("DelayedExpand");
                 balloonAnim.SetHotspot(new HotspotID("HOTSPOT_SpeechBubble"), balloon);

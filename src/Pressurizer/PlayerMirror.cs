@@ -92,6 +92,14 @@ namespace Pressurizer {
             get { return new SteamID(this.fixedInformation.SteamID); }
         }
 
+        /// <summary>
+        /// The server tells a mirror how many cards a player holds, never which ones, so the
+        /// mirror has no cards to hand out.
+        /// </summary>
+        public ReadOnlyList<CardInstance> GetCardsInHand() {
+            return new ReadOnlyList<CardInstance>(new CardInstance[0]);
+        }
+
         public void DescribeStatus(VaryingPlayerInformation playerInformation) {
             this.varyingInformation = playerInformation;
         }

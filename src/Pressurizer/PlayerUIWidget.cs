@@ -603,7 +603,7 @@ namespace Pressurizer
 				var anim = Sprites.Effects.Victory.Animation.Create().WithOrigin(HotspotID.Base).WithTransform(new Transform2(bgn + projectileOffset, 0.0f, new Vector2(isLeft ? -1 : 1, 1), 1));
 
 				var missileColumn = isLeft ? GameConstants.GridSquareCount.I : -1;
-				battlefield.Population.AnimationBin.Schedule(delay, new ComposedLayer(BattlefieldLayer.Missiles, new Index2(missileColumn, message.TargetLane.Value)), anim);
+				battlefield.Population.AnimationBin.Schedule(delay, new ComposedLayer(BattlefieldLayer.Effects, new Index2(missileColumn, message.TargetLane.Value)), anim);
 
 				Animations.AddOffscreenExplosionEmitter(battlefield.Population, message.Team, bgn, delay);
 

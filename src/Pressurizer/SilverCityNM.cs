@@ -1,5 +1,3 @@
-using Pressurizer.Util;
-
 namespace Pressurizer
 {
     public static partial class Sprites

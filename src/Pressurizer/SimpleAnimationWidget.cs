@@ -12,11 +12,11 @@ namespace Pressurizer {
     /// <summary>
     /// Every sprite is anchored at its Base hotspot, so frames of different sizes line up.
     /// </summary>
-    public static Scene FromSprites(Sprite[] frames, float secondsForEntireAnimation, int startingFrameOffset) {
+    public static Scene FromSprites(Sprite[] frames, float duration, int offset = 0) {
       return FromScenes(
         frames.Select(x => x.WithOrigin(HotspotID.Base)).ToArray(),
-        secondsForEntireAnimation,
-        startingFrameOffset
+        duration,
+        offset
       );
     }
 

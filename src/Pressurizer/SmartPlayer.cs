@@ -674,7 +674,7 @@ namespace Pressurizer
         {
             // Only units whose stats allow equipment are counted. Each one adds +1 for this
             // player's team and -1 for any other team, so an empty lane gives 0.
-            IEnumerable<Entity> entitiesInTargetLane = battlefieldState.Things.Where(x => x.Location.J == laneIndex).Select(x => x.Marcher).Where(x => x.MarcherStats.Marcher.AllowsEquipment);
+            IEnumerable<Entity> entitiesInTargetLane = battlefieldState.Things.Where(x => x.Location.J == laneIndex).Select(x => x.Marcher).Where(x => x.Marcher.MarcherStats.Marcher.AllowsEquipment);
 
             int advantage = 0;
 

@@ -6,8 +6,6 @@ namespace Pressurizer
   public delegate void TrapTriggeredDelegate(IBattlefieldCardCommands battlefield, Index2 location, Entity marcher, IPlayerCardCommands marcherOwner, TrapState currentTrapInstance, bool marcherEnteredSquareJustNow);
   public delegate bool TrapAttackDelegate(IBattlefieldCardCommands battlefield, Index2 location, TrapState currentTrapInstance);
   public delegate void TrapUpdateDelegate(IBattlefieldCardCommands battlefield, Index2 location, TrapState currentTrapInstance);
-  public delegate void EnqueueStateAnimationsDelegate(TrapAnimationManager animation, Maybe<TrapState> oldState);
-  public delegate void EnqueueTriggerAnimationsDelegate(TrapAnimationManager animation);
 
   /// <summary>
   /// Trap archetype: behaviour is held in delegate fields that default to no-ops, so a trap only

@@ -159,7 +159,7 @@ namespace Pressurizer
 				
 				// A neutral next state always resets to the neutral idle pair, even when the owner
 				// has not changed.
-				if (nextOwner.Is(TrapOwner.Neutral))
+				if (nextOwner.Is(TrapOwner.None))
 				{
 					trap.Enqueue
 					(
@@ -211,7 +211,7 @@ namespace Pressurizer
 					// Marks shared battlefield information as changed, since flag ownership feeds
 					// the AP income shown to players.
 					battlefield.FlagVaryingInformationAsChanged();
-					battlefield.TriggerAchievementEvent(AchievementEventType.UnitCapturesFlag, marcher);
+					battlefield.TriggerAchievementEvent(AchievementEventType.UnitCapturesFlag, marcher, Maybe.Nothing, Maybe.Nothing);
 				}
 			};
 			Archetypes.RegisterFlavor(Archetype.Trap, TrapTypes.ID.Flag, Flag);
@@ -271,7 +271,7 @@ namespace Pressurizer
 						// animations.
 						battlefield.QueueBattlefieldEvent(new CustomEvent("mine for AP", () =>
 						{
-							battlefield.TriggerAchievementEvent(AchievementEventType.UnitMinesForGold, marcher);
+							battlefield.TriggerAchievementEvent(AchievementEventType.UnitMinesForGold, marcher, Maybe.Nothing, Maybe.Nothing);
 							
 							// Infantry mine through the vein's own drill animation; other
 							// qualifying units play their own mining animation instead.
@@ -455,7 +455,7 @@ namespace Pressurizer
 							// Each shot awards exactly 1 VP to the team that owned the mortar when
 							// the attack began; the row index goes along with the award.
 							battlefield.AwardVictoryPoints(currentTrapInstance.Team.Value, 1, vpPosition, location.J);
-							battlefield.TriggerAchievementEvent(AchievementEventType.TeamScoresVictoryPointsByFiringMortar, team: currentTrapInstance.Team.Value);
+							battlefield.TriggerAchievementEvent(AchievementEventType.TeamScoresVictoryPointsByFiringMortar, Maybe.Nothing, Maybe.Nothing, currentTrapInstance.Team.Value);
 						}));
 					}
 					
@@ -585,7 +585,7 @@ namespace Pressurizer
 				// team, so the jet never records an owner.
 				if (currentTrapInstance.State != desiredTrapState)
 				{
-					battlefield.DeployTrap(location, currentTrapInstance.Type, desiredTrapState);
+					battlefield.DeployTrap(location, currentTrapInstance.Type, desiredTrapState, currentTrapInstance.Team);
 				}
 			};
 			Archetypes.RegisterFlavor(Archetype.Trap, TrapTypes.ID.FlameJets, FlameJets);
@@ -946,8 +946,8 @@ namespace Pressurizer
 						// The trap and old unit are removed before deploying the replacement,
 						// keeping one occupant per square.
 						battlefield.RemoveTrap(location);
-						battlefield.RemoveMarcherFromGrid(marcher);
-						battlefield.DeployMarcher(location, battlefield.CreateMarcher(CardTypes.BanditZebulonReturn, marcherOwner, false));
+						battlefield.RemoveMarcherFromGrid(marcher, Maybe.Nothing);
+						battlefield.DeployMarcher(location, battlefield.CreateMarcher(CardTypes.BanditZebulonReturn, marcherOwner, false), false, true, false);
 					}));
 				}
 			};

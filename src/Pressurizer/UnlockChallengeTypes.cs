@@ -6,7 +6,6 @@ using UnityEngine;
 using Pressurizer;
 
 using Impeller;
-using Impeller.Net;
 
 namespace Pressurizer {
 	public static class UnlockChallengeTypes {
