@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Impeller;
-using Impeller.Serialization;
 
 
 namespace Pressurizer {
