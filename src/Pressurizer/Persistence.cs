@@ -97,7 +97,7 @@ namespace Pressurizer
 
             T obj;
 
-            if (settings.Format == StorageFormat.MessagePack)
+            if (settings.Format == StorageFormat.ProtoBuf)
             {
                 using (var ctx = new ImpellerSerializationContext(System.IO.File.OpenRead(filename)))
                     obj = ctx.Read<T>();
@@ -138,7 +138,7 @@ namespace Pressurizer
             // Creates the folder on first save so nested paths need no setup.
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filename));
 
-            if (settings.Format == StorageFormat.MessagePack)
+            if (settings.Format == StorageFormat.ProtoBuf)
             {
                 using (var ctx = new ImpellerSerializationContext(System.IO.File.Create(filename)))
                     ctx.Write(obj);
