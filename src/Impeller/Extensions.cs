@@ -17,6 +17,14 @@ namespace Impeller
 			sounds.GetRandom().Play();
 		}
 
+		/// <summary>
+		/// Passes the value to the function, so a call can end a chain: scene.Pipe(Maybe.Just).
+		/// </summary>
+		public static U Pipe<T, U>(this T value, Func<T, U> function)
+		{
+			return function(value);
+		}
+
 		public static string Fmt(this string format, params object[] args)
 		{
 			return string.Format(format, args);

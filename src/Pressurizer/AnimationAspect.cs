@@ -394,7 +394,7 @@ namespace Pressurizer
             if (detachTime > 0) return;
 
             // If this is a base item, also override the shadow
-            if (equipCard.Equipment.Slot == HotspotID.Primary)
+            if (equipCard.Equipment.Slot == EquipmentSlot.Primary)
             {
                 overrideShadowFromPart = equipCard.Equipment.OverrideShadow;
             }

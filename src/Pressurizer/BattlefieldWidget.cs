@@ -128,7 +128,7 @@ namespace Pressurizer
 					// we're skipping this in touch mode, because there is no hovering there.
 					if (!GameConstants.EnableTouchMode)
 					{
-						possibleHoveredThing.Switch(hoveredThing =>
+						possibleHoveredThing.Act(hoveredThing =>
 							{
 								if (ThisPlayerCanStopGoThisTarget(battlefield.LocalPlayer.PlayerID, hoveredThing))
 									thingsToHighlightHarshly.Add(hoveredThing);
@@ -318,7 +318,7 @@ namespace Pressurizer
 			var layerItems = new List<LayerItem>();
 			foreach (var target in targets)
 			{
-				target.GetSelectionBounds().Switch(locationRegion =>
+				target.GetSelectionBounds().Act(locationRegion =>
 					{
 						var style = GameConstants.EnableTouchMode || hoveredTarget.ValueEquals(target)
 							? SelectionBoxStyle.HeavyFill
@@ -734,7 +734,7 @@ namespace Pressurizer
 			// control-click pings the square under the mouse
 			if (GameGlobal.IsControlKeyDown)
 			{
-				GetGridIndexFromPosition(position).Switch(index =>
+				GetGridIndexFromPosition(position).Act(index =>
 					{
 						battlefield.RequestPingLocation(index);
 					});

@@ -97,7 +97,7 @@ namespace Pressurizer
 					case NotificationState.Idle:
 						// Only Gameplay notices leave by themselves; Pending notices stay Idle
 						// until RemovePending or Leave is called.
-						if (Type == NotificationAnimationType.Gameplay && runTime >= HoldTime)
+						if (Type == NotificationAnimationType.Played && runTime >= HoldTime)
 							Leave();
 						break;
 					case NotificationState.GoingOut:

@@ -440,7 +440,7 @@ namespace Pressurizer
 						battlefield.QueueBattlefieldEvent(0.0f, new CustomEvent("mortar fire", delegate
 						{
 							battlefield.DeployTrap(location, currentTrapInstance.Type, 0, currentTrapInstance.Team);
-							battlefield.PlayAnimation(location, fireRight ? Animation.MortarFireRight : Animation.MortarFireLeft);
+							battlefield.PlayAnimation(location, fireRight ? Animation.MortarFiredRight : Animation.MortarFiredLeft);
 						}));
 						
 						// The hit and VP award are queued 1.0 second after firing so they land
@@ -561,7 +561,7 @@ namespace Pressurizer
 			// team. One held plate anywhere lights every jet on the field.
 			FlameJets.TrapUpdate = delegate(IBattlefieldCardCommands battlefield, Index2 location, TrapState currentTrapInstance)
 			{
-				var shouldAttack = false, hasPressurePlate = false, hasActivePressurePlate = false;
+				bool shouldAttack = false, hasPressurePlate = false, hasActivePressurePlate = false;
 				var square = battlefield.GetSquare(location);
 				
 				if (square.HasValue)

@@ -350,14 +350,14 @@ namespace Pressurizer {
 			// Two identical copies, matching the "two" in the title.
 			DeckWithMercenaries.RequiredEvents = new AchievementEventChecker[] {
 				new AchievementEventChecker( delegate(AchievementEvent e, PlayerMirror lp) {
-					return (	e.Type == AchievementEventType.UnitDestroyed
+					return (	e.Type == AchievementEventType.UnitDeployed
 							&&	e.Source.HasValue
 							&&	e.Source.Value.Marcher.Team == lp.Team
 							&&	e.Source.Value.Marcher.MarcherStats.Faction == CardFaction.Mercenary
 							);
 				}),
 				new AchievementEventChecker( delegate(AchievementEvent e, PlayerMirror lp) {
-					return (	e.Type == AchievementEventType.UnitDestroyed
+					return (	e.Type == AchievementEventType.UnitDeployed
 							&&	e.Source.HasValue
 							&&	e.Source.Value.Marcher.Team == lp.Team
 							&&	e.Source.Value.Marcher.MarcherStats.Faction == CardFaction.Mercenary
