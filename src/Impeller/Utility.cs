@@ -107,6 +107,14 @@ namespace Impeller
 			return sequence.Select((x, i) => new { x, i }).GroupBy(p => p.i / length, p => p.x).Select(g => (IEnumerable<T>)g.ToArray()).ToArray();
 		}
 
+		/// <summary>
+		/// 0, 1, ..., count - 1.
+		/// </summary>
+		public static IEnumerable<int> Counting(this int count)
+		{
+			return Enumerable.Range(0, count);
+		}
+
 		public static IEnumerable<T> GetValuesFromMaybes<T>(this IEnumerable<Maybe<T>> maybes)
 		{
 			return maybes.Where(x => x.HasValue).Select(x => x.Value);

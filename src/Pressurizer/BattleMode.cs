@@ -78,7 +78,7 @@ namespace Pressurizer
             battlefieldMirror = new BattlefieldMirror(sendToServer, fixedGameInformation, yourPlayerID, yourDeck);
             chatOverlayWidget = new BattlefieldChatWidget(this.partyState,
                                     OnSendChatMessage,
-                                    battlefieldMirror.LocalPlayer.HasTeammate ? ChatTarget.Team : ChatTarget.Public);
+                                    battlefieldMirror.LocalPlayer.HasTeammate ? ChatTarget.Team : ChatTarget.All);
             cardUnlockReport.Mission = battlefieldMirror.Mission;
 
             this.yourDeck = yourDeck;

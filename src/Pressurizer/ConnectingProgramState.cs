@@ -112,7 +112,7 @@ namespace Pressurizer
                     L._("CANCEL"),
                     new Vector2(220.0f, 30.0f),
                     onCancel,
-                    isEnabled: true);
+                    enabled: true);
             }
             else
             {
@@ -121,7 +121,7 @@ namespace Pressurizer
                     L._("CANCEL"),
                     new Vector2(220.0f, 30.0f),
                     Utility.NullAction,
-                    isEnabled: false);
+                    enabled: false);
             }
 
             Scene message = Scene.Column(
@@ -164,8 +164,8 @@ namespace Pressurizer
             Maybe<SteamLobby> maybeSteamLobby = serverProxy.GetSteamLobby();
 
             pendingProgramState = new LobbyMode(serverProxy, new PartyState(serverProxy),
-                weJustHostedTheLobby: true, cardUnlockReport: Maybe.Nothing, comingFromScreen: ComingFromScreen,
-                previouslyCheckedForSharedCards: false);
+                connecting: true, cardUnlockReport: Maybe.Nothing, comingFromScene: ComingFromScreen,
+                fadeOutComingFromScene: false);
         }
 
         void Action_FailedToCreateLobby(SteamResult reason, ServerProxyError serverProxyError)

@@ -123,7 +123,7 @@ namespace Pressurizer
 			{
 				return ChannelOperation.Terminate;
 			}
-			return ChannelOperation.Continue;
+			return ChannelOperation.KeepRunning;
 		}
 
 		private void SendToAll(LobbyClientMessage message)

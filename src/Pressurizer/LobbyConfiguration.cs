@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Impeller;
-using L = Impeller.Localization;
 
 namespace Pressurizer
 {
@@ -56,7 +55,7 @@ namespace Pressurizer
 
 				switch (dirStatus)
 				{
-					case PlayerDeckStatus.NoDeckSpecified: return ReasonWhyMissionCannotStart.YouMustChooseADeck;
+					case PlayerDeckStatus.NoneChosen: return ReasonWhyMissionCannotStart.YouMustChooseADeck;
 
 					case PlayerDeckStatus.ChosenButHasInvalidFactions: return ReasonWhyMissionCannotStart.YouHaveInvalidFactions;
 
@@ -238,7 +237,7 @@ namespace Pressurizer
 
 				// When the deck fails Validate, nothing is chosen and the previous choice stays,
 				// but change events are still sent.
-				if (problemWithDeck == default(PlayerDeckStatus))
+				if (problemWithDeck == default(DeckValidationStatus))
 				{
 					var playerSettings = this.Mission.GetSettings(this.GameMode);
 
@@ -278,7 +277,7 @@ namespace Pressurizer
 				var deck = possibleDeck.Value;
 				var problemWithDeck = deck.Validate(steamID);
 
-				if (problemWithDeck == default(PlayerDeckStatus))
+				if (problemWithDeck == default(DeckValidationStatus))
 				{
 					client.ChooseSecondDeckSpecifiedByPlayer(deck);
 				}

@@ -39,9 +39,9 @@ namespace Pressurizer
 				new VoiceChatSupport(partyState, () => true));
 
 			view = new LobbyWidget(this, this.partyState, !connecting, comingFromScene, fadeOutComingFromScene, dialogManager);
-			// With an unlock report, the player is marked as viewing the loading screen, so other
-			// members see them as busy until the view reports otherwise.
-			Send_Business(cardUnlockReport.HasValue ? PlayerBusyStatus.ViewingLoadingScreen : PlayerBusyStatus.Available);
+			// With an unlock report, the player is marked as viewing cards, so other members see
+			// them as busy until the view reports otherwise.
+			Send_Business(cardUnlockReport.HasValue ? PlayerBusyStatus.ViewingCards : PlayerBusyStatus.NotBusy);
 
 			this.serverProxy.Send(new LobbyServerMessage.RequestWelcome());
 
@@ -560,11 +560,11 @@ namespace Pressurizer
 			{
 				return LobbyWidget.PlayerReadiness.NotOnTeam;
 			}
-			if (player.BusyStatus != PlayerBusyStatus.Available)
+			if (player.BusyStatus != PlayerBusyStatus.NotBusy)
 			{
 				return LobbyWidget.PlayerReadiness.Busy;
 			}
-			if (player.DeckStatus == PlayerDeckStatus.Invalid)
+			if (player.DeckStatus == PlayerDeckStatus.NoneChosen)
 			{
 				return LobbyWidget.PlayerReadiness.NoDeckSelected;
 			}
@@ -673,7 +673,7 @@ namespace Pressurizer
 					serverProxy,
 					partyState,
 					view.Scene.WithAllEventsBlocked(),
-					replayingBattle: false);
+					returnToQuickSkirmish: false);
 			partyState.HostIsTryingToStartTheGame = false;
 		}
 		

@@ -13,7 +13,7 @@ public class LobbyTile : IWidget {
     // With no flyout option the trigger area is empty, so hover and click tests never match.
     flyoutTriggerBounds = flyoutOverEntireTile.HasValue ? (flyoutOverEntireTile.Value ? contentBounds : new Rectangle(0, 97, completeBounds.Width, completeBounds.Height - 97)) : Rectangle.Zero;
 
-    flyoutState = (flyoutOverEntireTile.HasValue ? TileFlyoutState.Collapsed : TileFlyoutState.NoFlyout);
+    flyoutState = (flyoutOverEntireTile.HasValue ? TileFlyoutState.Collapsed : TileFlyoutState.Disabled);
 
     Compose();
     // This reads composedScene on each evaluation, so a later Compose from the ContentScene setter
@@ -116,7 +116,7 @@ public class LobbyTile : IWidget {
       yield return contentScene.Value.MoveToRegion(title.HasValue ? RectRegion.InsideTop : RectRegion.Center, contentBounds);
     }
 
-    if (flyoutScene.HasValue && flyoutState != TileFlyoutState.NoFlyout) {
+    if (flyoutScene.HasValue && flyoutState != TileFlyoutState.Disabled) {
       yield return Scene.Dynamic(() => {
           var arrowScene = flyoutState == TileFlyoutState.Collapsed ? Sprites.UI.Menus.Buttons.Triangle.Scene :
                                                                       Sprites.UI.Menus.Buttons.TriangleHover.Scene;
@@ -154,7 +154,7 @@ public class LobbyTile : IWidget {
   }
 
   void OnMouseDown(MouseDownEvent evt) {
-    if (flyoutState != TileFlyoutState.NoFlyout && !forceFlyout) {
+    if (flyoutState != TileFlyoutState.Disabled && !forceFlyout) {
       // A click inside the trigger area keeps the panel open.
       if (!flyoutTriggerBounds.Contains(evt.Position))
         FlyoutState = TileFlyoutState.Collapsed;

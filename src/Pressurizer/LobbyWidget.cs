@@ -418,7 +418,7 @@ namespace Pressurizer {
     }
 
     public void SetReasonWhyMissionCannotStart(ReasonWhyMissionCannotStart reason) {
-      if (reason == ReasonWhyMissionCannotStart.AllClear) {
+      if (reason == ReasonWhyMissionCannotStart.NoProblem) {
         startTile.ContentScene = WoodblockTheme.MajorButton(L._("START"), new Vector2(240, 46), handlers.StartMission);
       } else {
         string firstLine, secondLine;
