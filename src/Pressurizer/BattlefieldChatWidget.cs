@@ -112,7 +112,7 @@ namespace Pressurizer
 	    IEnumerable<Scene> ComposeBattlefieldScene()
 	    {
 	        foreach (MessageTracker message in activeMessageQueue)
-	            yield return message.MessageScene.TranslateBy(0, message.Offset.Floor(), message.Alpha);
+	            yield return message.MessageScene.Translate(0, (float)Math.Floor(message.Offset)).WithAlpha(message.Alpha);
 	    }
 
 	    public Scene GetBattlefieldScene()

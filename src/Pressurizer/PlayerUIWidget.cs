@@ -31,7 +31,7 @@ namespace Pressurizer
 			public CoinTrailParticleEmitter(IParticleSystem particleSystem, IAnimatable<Transform2> pathAnimation, float delayInSeconds)
 			{
 				this.particleSystem = particleSystem;
-				this.emitter = new ParticleEmitter(ParticleTypes.VictoryCoinTrail, CoinParticlesPerSecond, pathAnimation.GetAt(0.0f).Position, 117443088);
+				this.emitter = new ParticleEmitter(ParticleTypes.VictoryCoinTrail, CoinParticlesPerSecond, pathAnimation.GetAt(0.0f).Position, 117443088, Maybe.Nothing);
 				this.pathAnimation = pathAnimation;
 				// Progress starts negative so a delayed coin counts up through zero before it
 				// appears; for example a 0.6 s delay with a 1 s travel time starts at -0.6 and
