@@ -206,14 +206,6 @@ namespace Impeller
         }
 
         /// <summary>
-        /// The texels of sourceTexels (in texture space) stretched over destination.
-        /// </summary>
-        public static Scene Quad(Rectangle sourceTexels, Rectangle destination, Texture texture)
-        {
-            return new SceneRect(sourceTexels, destination, texture);
-        }
-
-        /// <summary>
         /// Copies of the texture laid edge to edge from start towards end along the axis between
         /// them; the last copy is cut off at end.
         /// </summary>
@@ -399,6 +391,11 @@ namespace Impeller
         public Scene MoveTopRightTo(Vector2 point)
         {
             return Translate(point - Bounds.TopRight);
+        }
+
+        public Scene MoveTopRightTo(float x, float y)
+        {
+            return MoveTopRightTo(new Vector2(x, y));
         }
 
         public Scene MoveBottomLeftTo(Vector2 point)
