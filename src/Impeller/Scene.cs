@@ -162,7 +162,6 @@ namespace Impeller
         public static Scene WrappedRow(AlignHorizontally alignRows, AlignVertically alignInRow,
                                        float spacing, int perRow, IEnumerable<Scene> scenes)
         {
-            Verify.Require(perRow > 0, "WrappedRow needs at least one scene per row");
             var rows = scenes
                 .Select((scene, index) => new { scene, row = index / perRow })
                 .GroupBy(x => x.row, x => x.scene)
