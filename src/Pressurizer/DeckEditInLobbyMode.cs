@@ -83,7 +83,7 @@ namespace Pressurizer
                 dialogManager.QueueDialog(
                     DialogFactory.CreateMessage(
                         L._("The host has disconnected. When you finish editing your deck, you will return to the main menu."),
-                        dialogManager.RemoveFirstDialog), modal: true);
+                        dialogManager.RemoveFirstDialog), fadeBackground: true);
             }
         }
 
@@ -95,7 +95,7 @@ namespace Pressurizer
         {
             dialogManager.QueueDialog(DialogFactory.CreateMessage(
                 L._("You cannot join another game while editing a deck."),
-                dialogManager.RemoveFirstDialog), modal: true);
+                dialogManager.RemoveFirstDialog), fadeBackground: true);
         }
 
         void Action_Exit()
