@@ -56,7 +56,7 @@ namespace Pressurizer {
 			this.currentTick = this.currentTick.Add(TimeSpan.FromSeconds(secondsToAdvance));
 
 			// move next possible moment forward if it has been broken
-			if (this.nextPossibleMoment < this.currentTick) {
+			if (this.nextPossibleMoment <= this.currentTick) {
 				this.nextPossibleMoment = this.currentTick.Add(TimeSpan.FromTicks(1));
 			}
 
