@@ -1,0 +1,8 @@
+namespace Impeller
+{
+    public enum MouseButton
+    {
+        Left,
+        Right,
+    }
+}
