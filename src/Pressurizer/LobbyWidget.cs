@@ -441,15 +441,15 @@ namespace Pressurizer {
       var primaryDeckButton = WoodblockTheme.DeckButton(
         deckToPreview,
         alternateArt,
-        enabled: !specifiedByMission,
-        action: () => handlers.ChooseDeck(false));
+        clickable: !specifiedByMission,
+        onClick: () => handlers.ChooseDeck(false));
 
       if (requiresTwoDecks) {
         var secondaryDeckButton = WoodblockTheme.DeckButton(
           secondDeckToPreview,
           alternateArt,
-          enabled: !specifiedByMission,
-          action: () => handlers.ChooseDeck(true));
+          clickable: !specifiedByMission,
+          onClick: () => handlers.ChooseDeck(true));
 
         var initial = Scene.Group(
           Sprites.UI.Menus.DeckLabel.Scene,

@@ -370,7 +370,7 @@ namespace Pressurizer
             );
         }
 
-        public static Scene MakeEngravedText(string text, Maybe<int> maximumWidth)
+        public static Scene MakeEngravedText(string text, Maybe<int> maximumWidth = default(Maybe<int>))
         {
             return Scene.Group(
                 Scene.Text(text, Fonts.UITextSmallerOutline, TextSettings.Ellipsize, maximumWidth.Or(1024)).WithColor(Color4.FromRgbHex(11380375)).WithAlpha(0.25f),
