@@ -34,16 +34,10 @@ namespace Impeller.Tests
 			public void OnTouchMotion(int id, Vector2 position, Vector2 motion) { Calls.Add("touchmotion " + id + " " + position); }
 		}
 
-		static void Send(Scene scene, ISceneEvent sceneEvent)
-		{
-			var transform = Matrix4.Identity;
-			scene.HandleEvent(ref transform, sceneEvent);
-		}
-
 		static void Click(Scene scene, Vector2 downAt, Vector2 upAt, MouseButton button = MouseButton.Left)
 		{
-			Send(scene, new MouseDownEvent(button, downAt));
-			Send(scene, new MouseUpEvent(button, upAt));
+			scene.HandleEvent(new MouseDownEvent(button, downAt));
+			scene.HandleEvent(new MouseUpEvent(button, upAt));
 		}
 
 		static readonly Vector2 Inside = new Vector2(5, 5);
@@ -76,13 +70,13 @@ namespace Impeller.Tests
 			var button = new ButtonWidget(normal, hovered, pressed, () => log.Add("click"), () => log.Add("hover"), () => log.Add("unhover"));
 			var brain = (ISceneBrain)button;
 
-			Send(button.Scene, new MouseMotionEvent(Inside, Vector2.Zero));
+			button.Scene.HandleEvent(new MouseMotionEvent(Inside, Vector2.Zero));
 			Assert.Same(hovered, brain.GetScene());
-			Send(button.Scene, new MouseDownEvent(MouseButton.Left, Inside));
+			button.Scene.HandleEvent(new MouseDownEvent(MouseButton.Left, Inside));
 			Assert.Same(pressed, brain.GetScene());
-			Send(button.Scene, new MouseMotionEvent(Outside, Vector2.Zero));
+			button.Scene.HandleEvent(new MouseMotionEvent(Outside, Vector2.Zero));
 			Assert.Same(normal, brain.GetScene());
-			Send(button.Scene, new MouseUpEvent(MouseButton.Left, Outside));
+			button.Scene.HandleEvent(new MouseUpEvent(MouseButton.Left, Outside));
 			Assert.Equal(new[] { "hover", "unhover" }, log);
 		}
 
@@ -94,7 +88,7 @@ namespace Impeller.Tests
 			var button = new ButtonWidget(normal, new Box(20, 20), () => log.Add("click"), () => log.Add("hover"), Utility.NullAction);
 			button.Enabled = false;
 
-			Send(button.Scene, new MouseMotionEvent(Inside, Vector2.Zero));
+			button.Scene.HandleEvent(new MouseMotionEvent(Inside, Vector2.Zero));
 			Click(button.Scene, Inside, Inside);
 
 			Assert.Empty(log);
