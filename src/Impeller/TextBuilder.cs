@@ -110,6 +110,16 @@ namespace Impeller
         private DateTime lastChangedTime = DateTime.Now;
 
         /// <summary>
+        /// bufferSize is the wrap width in pixels; lines align within it.
+        /// </summary>
+        public TextBuilder(Font font, TextSettings settings = TextSettings.None, int bufferSize = int.MaxValue)
+        {
+            this.font = font;
+            this.settings = settings;
+            this.width = bufferSize;
+        }
+
+        /// <summary>
         /// Resets all builder state and lays out the whole text again; a null or empty text still
         /// gets bounds one line high.
         /// </summary>

@@ -428,7 +428,7 @@ namespace Pressurizer
                         tutorialHint,
                         Fonts.UITextMedium,
                         TextSettings.AlignCenter,
-                        widthLimit: 450f
+                        bufferSize: 450
                     ).WithColor(WoodblockTheme.InkColor);
 
                     GameGlobal.MusicController.Interrupt(Music.InterludeTie, clearQueue: true);
@@ -449,7 +449,7 @@ namespace Pressurizer
                     text: L._("You left the match."),
                     font: Fonts.UITextMedium,
                     textSettings: TextSettings.AlignCenter,
-                    widthLimit: 450f
+                    bufferSize: 450
                 ).WithColor(WoodblockTheme.InkColor);
 
                 GameGlobal.MusicController.Interrupt(Music.InterludeTie, clearQueue: true);
@@ -461,7 +461,7 @@ namespace Pressurizer
                     text: L._("Another player has left the match."),
                     font: Fonts.UITextMedium,
                     textSettings: TextSettings.AlignCenter,
-                    widthLimit: 450f
+                    bufferSize: 450
                 ).WithColor(WoodblockTheme.InkColor);
 
                 GameGlobal.MusicController.Interrupt(Music.InterludeTie, clearQueue: true);
@@ -691,7 +691,7 @@ namespace Pressurizer
                         explanation,
                         Fonts.UITextSmall,
                         TextSettings.AlignCenter,
-                        widthLimit: 270).WithColor(WoodblockTheme.InkColor));
+                        bufferSize: 270).WithColor(WoodblockTheme.InkColor));
 
             return
                 Sprites.UI.Menus.Paper.Challenges.Scene

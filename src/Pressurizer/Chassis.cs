@@ -18,7 +18,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1498f, 195f, 57f, 95f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.6166f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -35,7 +35,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(315f, 1813f, 57f, 97f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.6166f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -47,7 +47,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(373f, 1813f, 59f, 97f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.6166f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -59,7 +59,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(433f, 1813f, 62f, 97f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.6166f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -71,7 +71,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(496f, 1813f, 63f, 97f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.6166f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -88,7 +88,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(856f, 1319f, 62f, 98f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.6166f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 88.20238f)),
@@ -100,7 +100,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(0f, 579f, 58f, 94f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87698f, 31.91667f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -117,7 +117,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1728f, 1427f, 59f, 92f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.573123f, 8.407115f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87302f, 32.40476f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 88.20238f)),
@@ -129,7 +129,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(0f, 863f, 64f, 93f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.571429f, 8.611111f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.44664f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -141,7 +141,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(59f, 579f, 66f, 94f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.570866f, 8.81496f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.29644f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 90.20238f)),
@@ -153,7 +153,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1750f, 0f, 66f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.570866f, 9.007874f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87302f, 32.15873f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 91.20238f)),
@@ -165,7 +165,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(560f, 1813f, 64f, 97f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.571429f, 8.730159f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87698f, 31.73016f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 90.20238f)),
@@ -177,7 +177,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1817f, 0f, 66f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.55336f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.68379f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -189,7 +189,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1556f, 195f, 63f, 95f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.375494f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.86957f, 31.78656f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 88.20238f)),
@@ -205,7 +205,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1884f, 0f, 57f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.89328f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -217,7 +217,7 @@ namespace Pressurizer {
 								Textures.Tex030,
 								new Rectangle(625f, 1813f, 57f, 97f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.715415f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.50988f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 88.20238f)),
@@ -229,7 +229,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(126f, 579f, 57f, 94f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 31.89328f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 88.20238f)),
@@ -241,7 +241,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1620f, 195f, 57f, 95f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.715415f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.10277f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -253,7 +253,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1942f, 0f, 58f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 9.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.32806f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 90.20238f)),
@@ -270,7 +270,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(0f, 98f, 57f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 9.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.20158f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 90.20238f)),
@@ -282,7 +282,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(58f, 98f, 57f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 9.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.26087f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 90.20238f)),
@@ -294,7 +294,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(116f, 98f, 57f, 96f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 9.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87352f, 32.40712f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 90.20238f)),
@@ -311,7 +311,7 @@ namespace Pressurizer {
 								Textures.Tex031,
 								new Rectangle(1678f, 195f, 57f, 95f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(1.56917f, 8.201581f)),
 								new Hotspot(HotspotID.Primary, new Vector2(23.87302f, 31.55159f)),
 								new Hotspot(HotspotID.Base, new Vector2(29.97222f, 89.20238f)),
@@ -353,7 +353,7 @@ namespace Pressurizer {
 								Textures.Tex023,
 								new Rectangle(0f, 498f, 71f, 163f)
 							),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Base, new Vector2(34f, 151f))
 							})
 						);
@@ -394,9 +394,9 @@ namespace Pressurizer {
 								Textures.Tex024,
 								new Rectangle(861f, 1787f, 71f, 142f)
 							),
-							textureSource: new Rectangle(0f, 0f, 71f, 163f),
-							origin: new Vector2(0f, 21f),
-							hotspotSet: new HotspotSet(new Hotspot[] {
+							uncrop: new Rectangle(0f, 0f, 71f, 163f),
+							untrim: new Vector2(0f, 21f),
+							hotspots: new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Base, new Vector2(34f, 151f))
 							})
 						);

@@ -63,10 +63,10 @@ namespace Pressurizer {
             // already shows the decks.
             RefreshDeckList();
 
-            var newDeckButton = Scene.Text(L._("NEW DECK"), Fonts.UIMajorButton, TextSettings.AlignCenter, maximumWidth: 220)
+            var newDeckButton = Scene.Text(L._("NEW DECK"), Fonts.UIMajorButton, TextSettings.AlignCenter, bufferSize: 220)
                 .WithColor(WoodblockTheme.InkColor)
                 .WithMinimumSize(new Vector2(230f, 70f));
-            var exitDeckListButton = Scene.Text(L._("EXIT DECK LIST"), Fonts.UIMinorButtonLarge, TextSettings.AlignCenter, maximumWidth: 1024)
+            var exitDeckListButton = Scene.Text(L._("EXIT DECK LIST"), Fonts.UIMinorButtonLarge, TextSettings.AlignCenter, bufferSize: 1024)
                 .WithColor(WoodblockTheme.InkColor)
                 .WithMinimumSize(new Vector2(220f, 40f));
 

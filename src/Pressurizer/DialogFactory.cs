@@ -92,7 +92,7 @@ namespace Pressurizer {
             });
 
             var contents = Scene.Column(AlignHorizontally.Center, 8f,
-                Scene.Text(question, Fonts.UITextMedium, TextSettings.ParagraphSpacing | TextSettings.AlignCenter, maximumWidth: DialogFactory.MaxWidthOfDialogContents).WithColor(WoodblockTheme.InkColor),
+                Scene.Text(question, Fonts.UITextMedium, TextSettings.ParagraphSpacing | TextSettings.AlignCenter, bufferSize: DialogFactory.MaxWidthOfDialogContents).WithColor(WoodblockTheme.InkColor),
                 WoodblockTheme.HorizontalRule(Sprites.UI.Menus.Lines.Single, MaxWidthOfDialogContents),
                 Scene.Column(AlignHorizontally.Left, 12f, buttons),
                 inputHandler

@@ -19,14 +19,14 @@ namespace Pressurizer
 						/// the Secondary point (46, 20.47638), so the loop closes without a jump.
 						/// </summary>
 						public static readonly Sprite Walk_00000 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(600f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(600f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.928854f, 8.391304f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46f, 20.47638f))}));
 						public static readonly Sprite Walk_00001 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1536f, 537f, 74f, 105f)),
+							new Texture(Textures.Tex029,new Rectangle(1536f, 537f, 74f, 105f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.928854f, 8.391304f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
@@ -38,7 +38,7 @@ namespace Pressurizer
 						/// rather than the body moving.
 						/// </summary>
 						public static readonly Sprite Walk_00002 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1637f, 108f, 75f, 106f)),
+							new Texture(Textures.Tex029,new Rectangle(1637f, 108f, 75f, 106f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(10.92885f, 8.391304f)),
 								new Hotspot(HotspotID.Primary, new Vector2(36.07115f, 44.01186f)),
@@ -49,7 +49,7 @@ namespace Pressurizer
 						/// by 6, keeping them fixed relative to the art.
 						/// </summary>
 						public static readonly Sprite Walk_00003 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(675f, 1595f, 80f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(675f, 1595f, 80f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(15.92885f, 8.391304f)),
 								new Hotspot(HotspotID.Primary, new Vector2(41.07115f, 44.01186f)),
@@ -61,7 +61,7 @@ namespace Pressurizer
 						/// in this frame.
 						/// </summary>
 						public static readonly Sprite Walk_00004 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1713f, 108f, 84f, 106f)),
+							new Texture(Textures.Tex029,new Rectangle(1713f, 108f, 84f, 106f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(19.92885f, 9.391304f)),
 								new Hotspot(HotspotID.Primary, new Vector2(45.07115f, 45.01186f)),
@@ -73,21 +73,21 @@ namespace Pressurizer
 						/// beside it.
 						/// </summary>
 						public static readonly Sprite Walk_00005 = new Sprite(
-							new Texture(Sprites.Textures.Tex028,new Rectangle(317f, 1587f, 89f, 108f)),
+							new Texture(Textures.Tex028,new Rectangle(317f, 1587f, 89f, 108f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(21.917f, 8.660079f)),
 								new Hotspot(HotspotID.Primary, new Vector2(47.07115f, 43.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(54.01581f, 99.77075f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(58f, 20.95652f))}));
 						public static readonly Sprite Walk_00006 = new Sprite(
-							new Texture(Sprites.Textures.Tex028,new Rectangle(886f, 1805f, 94f, 107f)),
+							new Texture(Textures.Tex028,new Rectangle(886f, 1805f, 94f, 107f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(23.91339f, 8.137795f)),
 								new Hotspot(HotspotID.Primary, new Vector2(49.07115f, 42.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(56.01581f, 98.77075f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(60f, 21.18504f))}));
 						public static readonly Sprite Walk_00007 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(791f, 1805f, 101f, 103f)),
+							new Texture(Textures.Tex029,new Rectangle(791f, 1805f, 101f, 103f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(26.90909f, 8.703557f)),
 								new Hotspot(HotspotID.Primary, new Vector2(52.07115f, 43.01186f)),
@@ -101,7 +101,7 @@ namespace Pressurizer
 						/// px frames.
 						/// </summary>
 						public static readonly Sprite Walk_00008 = new Sprite(
-							new Texture(Sprites.Textures.Tex030,new Rectangle(903f, 309f, 102f, 101f)),new Rectangle(0.0f, 0.0f, 102f, 104f),new Vector2(0f, 0f),
+							new Texture(Textures.Tex030,new Rectangle(903f, 309f, 102f, 101f)),new Rectangle(0.0f, 0.0f, 102f, 104f),new Vector2(0f, 0f),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(25.90945f, 9f)),
 								new Hotspot(HotspotID.Primary, new Vector2(51.07115f, 44.01186f)),
@@ -112,14 +112,14 @@ namespace Pressurizer
 						/// rows below with no offset.
 						/// </summary>
 						public static readonly Sprite Walk_00009 = new Sprite(
-							new Texture(Sprites.Textures.Tex030,new Rectangle(1006f, 309f, 106f, 101f)),new Rectangle(0.0f, 0.0f, 106f, 104f),new Vector2(0f, 0f),
+							new Texture(Textures.Tex030,new Rectangle(1006f, 309f, 106f, 101f)),new Rectangle(0.0f, 0.0f, 106f, 104f),new Vector2(0f, 0f),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(26.92095f, 8.41502f)),
 								new Hotspot(HotspotID.Primary, new Vector2(52.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(59.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(63f, 21.72047f))}));
 						public static readonly Sprite Walk_00010 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1611f, 537f, 110f, 105f)),
+							new Texture(Textures.Tex029,new Rectangle(1611f, 537f, 110f, 105f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(28.91339f, 8.948819f)),
 								new Hotspot(HotspotID.Primary, new Vector2(54.07115f, 45.01186f)),
@@ -130,21 +130,21 @@ namespace Pressurizer
 						/// positions (Base x 42.01581). The forward lean of frames 2-10 ends here.
 						/// </summary>
 						public static readonly Sprite Walk_00011 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1798f, 108f, 92f, 106f)),
+							new Texture(Textures.Tex029,new Rectangle(1798f, 108f, 92f, 106f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.909449f, 9.043307f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 45.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 101.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46f, 21.8189f))}));
 						public static readonly Sprite Walk_00012 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1722f, 537f, 94f, 105f)),
+							new Texture(Textures.Tex029,new Rectangle(1722f, 537f, 94f, 105f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.913043f, 8.841897f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46.01186f, 20.93676f))}));
 						public static readonly Sprite Walk_00013 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1891f, 108f, 98f, 106f)),
+							new Texture(Textures.Tex029,new Rectangle(1891f, 108f, 98f, 106f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.920635f, 8.738095f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 43.01186f)),
@@ -155,28 +155,28 @@ namespace Pressurizer
 						/// rather than 100.77, which gives the small bob in the stride.
 						/// </summary>
 						public static readonly Sprite Walk_00014 = new Sprite(
-							new Texture(Sprites.Textures.Tex028,new Rectangle(981f, 1805f, 74f, 107f)),
+							new Texture(Textures.Tex028,new Rectangle(981f, 1805f, 74f, 107f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.924901f, 8.193676f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 42.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 98.77075f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46f, 21.18504f))}));
 						public static readonly Sprite Walk_00015 = new Sprite(
-							new Texture(Sprites.Textures.Tex028,new Rectangle(1056f, 1805f, 74f, 107f)),
+							new Texture(Textures.Tex028,new Rectangle(1056f, 1805f, 74f, 107f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.912699f, 8.865079f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 43.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 99.77075f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46.00394f, 22f))}));
 						public static readonly Sprite Walk_00016 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(756f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(756f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.920949f, 8.296443f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 43.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 99.77075f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46.0079f, 21.73518f))}));
 						public static readonly Sprite Walk_00017 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(831f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(831f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.916996f, 8.72332f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
@@ -188,35 +188,35 @@ namespace Pressurizer
 						/// resized frame must not spill into its neighbour.
 						/// </summary>
 						public static readonly Sprite Walk_00018 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(906f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(906f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.928854f, 8.391304f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46.01186f, 20.93676f))}));
 						public static readonly Sprite Walk_00019 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(981f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(981f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.807087f, 8.429133f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46.01186f, 20.89723f))}));
 						public static readonly Sprite Walk_00020 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1056f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(1056f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.731225f, 8.470356f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46f, 20.82609f))}));
 						public static readonly Sprite Walk_00021 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1131f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(1131f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.711462f, 8.482213f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),
 								new Hotspot(HotspotID.Base, new Vector2(42.01581f, 100.7708f)),
 								new Hotspot(HotspotID.Secondary, new Vector2(46f, 20.67717f))}));
 						public static readonly Sprite Walk_00022 = new Sprite(
-							new Texture(Sprites.Textures.Tex029,new Rectangle(1206f, 1595f, 74f, 104f)),
+							new Texture(Textures.Tex029,new Rectangle(1206f, 1595f, 74f, 104f)),
 							new HotspotSet(new Hotspot[] {
 								new Hotspot(HotspotID.Tertiary, new Vector2(9.781746f, 8.440476f)),
 								new Hotspot(HotspotID.Primary, new Vector2(35.07115f, 44.01186f)),

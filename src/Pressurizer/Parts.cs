@@ -1,7 +1,6 @@
 namespace Pressurizer
 {
 	using Impeller;
-	using Textures = Sprites.Textures;
 
 	public static partial class Sprites
 	{

@@ -27,7 +27,7 @@ namespace Pressurizer
 						/// region's top-left corner.
 						/// </summary>
 						public static readonly Sprite Idle000 = new Sprite(
-							new Texture(Sprites.Textures.Tex022,new Rectangle(513f, 360f, 67f, 175f)),
+							new Texture(Textures.Tex022,new Rectangle(513f, 360f, 67f, 175f)),
 							new HotspotSet(new Hotspot[] {new Hotspot(HotspotID.Base, new Vector2(31.5f, 137.5f))}));
 						public static readonly Sprite[] Frames = new Sprite[]{
 							Idle000};

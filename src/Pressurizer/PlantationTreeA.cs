@@ -25,7 +25,7 @@ namespace Pressurizer
 						/// and C share the frame size and Base, so they swap without moving.
 						/// </summary>
 						public static readonly Sprite Idle000 = new Sprite(
-							new Texture(Sprites.Textures.Tex022,new Rectangle(1874f, 884f, 167f, 168f)),new Rectangle(0f, 0f, 201f, 191f),new Vector2(15f, 13f),
+							new Texture(Textures.Tex022,new Rectangle(1874f, 884f, 167f, 168f)),new Rectangle(0f, 0f, 201f, 191f),new Vector2(15f, 13f),
 							new HotspotSet(new Hotspot[] {new Hotspot(HotspotID.Base, new Vector2(102.5f, 148.5f))}));
 						public static readonly Sprite[] Frames = new Sprite[]{
 							Idle000};

@@ -25,7 +25,7 @@ namespace Pressurizer
 						/// common Base (102.5, 148.5).
 						/// </summary>
 						public static readonly Sprite Idle000 = new Sprite(
-							new Texture(Sprites.Textures.Tex022,new Rectangle(0f, 1054f, 176f, 168f)),new Rectangle(0f, 0f, 201f, 191f),new Vector2(12f, 10f),
+							new Texture(Textures.Tex022,new Rectangle(0f, 1054f, 176f, 168f)),new Rectangle(0f, 0f, 201f, 191f),new Vector2(12f, 10f),
 							new HotspotSet(new Hotspot[] {new Hotspot(HotspotID.Base, new Vector2(102.5f, 148.5f))}));
 						public static readonly Sprite[] Frames = new Sprite[]{
 							Idle000};

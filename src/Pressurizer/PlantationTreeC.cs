@@ -25,7 +25,7 @@ namespace Pressurizer
 						/// trees A and B.
 						/// </summary>
 						public static readonly Sprite Idle000 = new Sprite(
-							new Texture(Sprites.Textures.Tex022,new Rectangle(732f, 1561f, 180f, 167f)),new Rectangle(0f, 0f, 201f, 191f),new Vector2(8f, 19f),
+							new Texture(Textures.Tex022,new Rectangle(732f, 1561f, 180f, 167f)),new Rectangle(0f, 0f, 201f, 191f),new Vector2(8f, 19f),
 							new HotspotSet(new Hotspot[] {new Hotspot(HotspotID.Base, new Vector2(102.5f, 148.5f))}));
 						public static readonly Sprite[] Frames = new Sprite[]{
 							Idle000};

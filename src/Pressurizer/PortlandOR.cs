@@ -36,8 +36,8 @@ namespace Pressurizer
                 		file: Textures.Tex030, 
                 		clip: new Impeller.Rectangle(1548f, 1517f, 160f, 98f)
                 	), 
-                	clippingRect: new Impeller.Rectangle(0f, 0f, 202f, 98f), 
-                	clippingOffset: new Impeller.Vector2(0f, 0f)
+                	uncrop: new Impeller.Rectangle(0f, 0f, 202f, 98f), 
+                	untrim: new Impeller.Vector2(0f, 0f)
                 );
                 public static readonly Impeller.Sprite Lightmap = new Impeller.Sprite
                 (

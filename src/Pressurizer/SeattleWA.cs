@@ -32,8 +32,8 @@ namespace Pressurizer
                 		file: Textures.Tex030, 
                 		clip: new Impeller.Rectangle(1862f, 917f, 154f, 100f)
                 	), 
-                	clippingRect: new Impeller.Rectangle(0f, 0f, 184f, 100f), 
-                	clippingOffset: new Impeller.Vector2(30f, 0f)
+                	uncrop: new Impeller.Rectangle(0f, 0f, 184f, 100f), 
+                	untrim: new Impeller.Vector2(30f, 0f)
                 );
                 /// <summary>
                 /// The 175-wide cut is full height (520) and shifted right by 18 inside 193. 175
@@ -46,8 +46,8 @@ namespace Pressurizer
                 		file: Textures.Tex003, 
                 		clip: new Impeller.Rectangle(1859f, 0f, 175f, 520f)
                 	), 
-                	clippingRect: new Impeller.Rectangle(0f, 0f, 193f, 520f), 
-                	clippingOffset: new Impeller.Vector2(18f, 0f)
+                	uncrop: new Impeller.Rectangle(0f, 0f, 193f, 520f), 
+                	untrim: new Impeller.Vector2(18f, 0f)
                 );
                 public static readonly Impeller.Sprite Lightmap = new Impeller.Sprite
                 (

@@ -37,13 +37,13 @@ namespace Pressurizer
 						public static readonly Sprite
 							mortarFront_00000 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex036,
-									region: new Rectangle(558f, 1742f, 128f, 59f)
+									file: Textures.Tex036,
+									clip: new Rectangle(558f, 1742f, 128f, 59f)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(65f, 4.0007f)
 									)}
 								)
@@ -81,15 +81,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							idleRear_00037 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex036,
-									region: new Rectangle(687f, 1742f, 128f, 59f)
+									file: Textures.Tex036,
+									clip: new Rectangle(687f, 1742f, 128f, 59f)
 								),
-								rect: new Rectangle(0f, 0f, 128f, 62f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 128f, 62f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(63.79092f, 57.39866f)
 									)}
 								)
@@ -122,13 +122,13 @@ namespace Pressurizer
 						public static readonly Sprite
 							idleFront_00037 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(138, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(138, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -136,13 +136,13 @@ namespace Pressurizer
 
 							idleFront_00038 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(276f, 1016f, 137f, 91f)
+									file: Textures.Tex032,
+									clip: new Rectangle(276f, 1016f, 137f, 91f)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -150,13 +150,13 @@ namespace Pressurizer
 
 							idleFront_00039 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(414f, 1016f, 137f, 91f)
+									file: Textures.Tex032,
+									clip: new Rectangle(414f, 1016f, 137f, 91f)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -164,13 +164,13 @@ namespace Pressurizer
 
 							idleFront_00040 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(552, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(552, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -178,13 +178,13 @@ namespace Pressurizer
 
 							idleFront_00041 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(690, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(690, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -192,13 +192,13 @@ namespace Pressurizer
 
 							idleFront_00042 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(828, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(828, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -206,13 +206,13 @@ namespace Pressurizer
 
 							idleFront_00043 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(966, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(966, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -220,13 +220,13 @@ namespace Pressurizer
 
 							idleFront_00044 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1104, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1104, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -234,13 +234,13 @@ namespace Pressurizer
 
 							idleFront_00045 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1242, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1242, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -248,13 +248,13 @@ namespace Pressurizer
 
 							idleFront_00046 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1380, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1380, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -262,13 +262,13 @@ namespace Pressurizer
 
 							idleFront_00047 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1518, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1518, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -276,13 +276,13 @@ namespace Pressurizer
 
 							idleFront_00048 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1656, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1656, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -290,13 +290,13 @@ namespace Pressurizer
 
 							idleFront_00049 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1794, 1016, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1794, 1016, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -304,13 +304,13 @@ namespace Pressurizer
 
 							idleFront_00050 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(0, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(0, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -318,13 +318,13 @@ namespace Pressurizer
 
 							idleFront_00051 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(138, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(138, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -332,13 +332,13 @@ namespace Pressurizer
 
 							idleFront_00052 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(276, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(276, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -346,13 +346,13 @@ namespace Pressurizer
 
 							idleFront_00053 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(414, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(414, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -360,13 +360,13 @@ namespace Pressurizer
 
 							idleFront_00054 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(552, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(552, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -374,13 +374,13 @@ namespace Pressurizer
 
 							idleFront_00055 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(690, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(690, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -388,13 +388,13 @@ namespace Pressurizer
 
 							idleFront_00056 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(828, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(828, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -402,13 +402,13 @@ namespace Pressurizer
 
 							idleFront_00057 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(966, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(966, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -416,13 +416,13 @@ namespace Pressurizer
 
 							idleFront_00058 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1104, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1104, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -430,13 +430,13 @@ namespace Pressurizer
 
 							idleFront_00059 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1242, 1108, 137, 91)
+									file: Textures.Tex032,
+									clip: new Rectangle(1242, 1108, 137, 91)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(68.79092f, 29.39866f)
 									)}
 								)
@@ -491,13 +491,13 @@ namespace Pressurizer
 						public static readonly Sprite
 							Idle = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(691f, 1748f, 97f, 89f)
+									file: Textures.Tex032,
+									clip: new Rectangle(691f, 1748f, 97f, 89f)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(48f, 44f)
 									)}
 								)
@@ -532,13 +532,13 @@ namespace Pressurizer
 						public static readonly Sprite
 							Idle = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(789f, 1748f, 97f, 89f))
+									file: Textures.Tex032,
+									clip: new Rectangle(789f, 1748f, 97f, 89f))
 								,
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(48f, 44f)
 									)}
 								)
@@ -575,15 +575,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							offIdle_00000 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex033,
-									region: new Rectangle(600f, 265f, 127f, 87f)
+									file: Textures.Tex033,
+									clip: new Rectangle(600f, 265f, 127f, 87f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 91f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 91f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 86.39867f)
 									)}
 								)
@@ -622,15 +622,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00018 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(1693f, 957f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(1693f, 957f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -639,15 +639,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00019 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(1821f, 957f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(1821f, 957f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -659,15 +659,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00020 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(279f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(279f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -676,15 +676,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00021 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(0f, 1051f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(0f, 1051f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -693,15 +693,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00022 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(407f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(407f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -714,15 +714,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00023 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex030,
-									region: new Rectangle(0f, 1219f, 127f, 99f)
+									file: Textures.Tex030,
+									clip: new Rectangle(0f, 1219f, 127f, 99f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 103f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 103f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 98.39867f)
 									)}
 								)
@@ -731,15 +731,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00024 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(535f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(535f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -748,15 +748,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00025 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(128f, 1051f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(128f, 1051f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -768,15 +768,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00026 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(1299f, 579f, 127f, 94f)
+									file: Textures.Tex031,
+									clip: new Rectangle(1299f, 579f, 127f, 94f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 98f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 98f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 93.39867f)
 									)}
 								)
@@ -785,15 +785,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00027 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(256f, 1051f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(256f, 1051f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -802,15 +802,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00028 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(1427f, 579f, 127f, 94f)
+									file: Textures.Tex031,
+									clip: new Rectangle(1427f, 579f, 127f, 94f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 98f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 98f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 93.39867f)
 									)}
 								)
@@ -819,15 +819,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00029 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(663f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(663f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -836,15 +836,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00030 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(384f, 1051f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(384f, 1051f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -853,15 +853,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00031 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex031,
-									region: new Rectangle(512f, 1051f, 127f, 93f)
+									file: Textures.Tex031,
+									clip: new Rectangle(512f, 1051f, 127f, 93f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 97f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 97f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 92.39867f)
 									)}
 								)
@@ -870,15 +870,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00032 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(791f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(791f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -887,15 +887,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00033 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(919f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(919f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -904,15 +904,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00034 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1047f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(1047f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -921,15 +921,15 @@ namespace Pressurizer
 						public static readonly Sprite
 							onIdle_00035 = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex032,
-									region: new Rectangle(1175f, 279f, 127f, 92f)
+									file: Textures.Tex032,
+									clip: new Rectangle(1175f, 279f, 127f, 92f)
 								),
-								rect: new Rectangle(0f, 0f, 127f, 96f),
-								off: new Vector2(0f, 0f),
+								uncrop: new Rectangle(0f, 0f, 127f, 96f),
+								untrim: new Vector2(0f, 0f),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(62.79092f, 91.39867f)
 									)}
 								)
@@ -974,15 +974,15 @@ namespace Pressurizer
 					public static readonly Sprite
 						Idle = new Sprite(
 							texture: new Texture(
-								texture: Textures.Tex035,
-								region: new Rectangle(1466f, 358f, 100f, 70f)
+								file: Textures.Tex035,
+								clip: new Rectangle(1466f, 358f, 100f, 70f)
 							),
-							rect: new Rectangle(0f, 0f, 148f, 137f),
-							off: new Vector2(25f, 38f),
+							uncrop: new Rectangle(0f, 0f, 148f, 137f),
+							untrim: new Vector2(25f, 38f),
 							hotspots: new HotspotSet(
 								hotspots: new Hotspot[] {
 								new Hotspot(
-									name: HotspotID.Base,
+									id: HotspotID.Base,
 									point: new Vector2(74f, 68f)
 								)}
 							)
@@ -1013,15 +1013,15 @@ namespace Pressurizer
 					public static readonly Sprite
 						Idle = new Sprite(
 							texture: new Texture(
-								texture: Textures.Tex035,
-								region: new Rectangle(1585f, 72f, 107f, 71f)
+								file: Textures.Tex035,
+								clip: new Rectangle(1585f, 72f, 107f, 71f)
 							),
-							rect: new Rectangle(0f, 0f, 148f, 137f),
-							off: new Vector2(23f, 38f),
+							uncrop: new Rectangle(0f, 0f, 148f, 137f),
+							untrim: new Vector2(23f, 38f),
 							hotspots: new HotspotSet(
 								hotspots: new Hotspot[] {
 								new Hotspot(
-									name: HotspotID.Base,
+									id: HotspotID.Base,
 									point: new Vector2(74f, 68f)
 								)}
 							)
@@ -1056,13 +1056,13 @@ namespace Pressurizer
 						public static readonly Sprite
 							Idle = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex033,
-									region: new Rectangle(1697f, 959f, 84f, 84f)
+									file: Textures.Tex033,
+									clip: new Rectangle(1697f, 959f, 84f, 84f)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(41.5f, 39.5f)
 									)}
 								)
@@ -1093,13 +1093,13 @@ namespace Pressurizer
 						public static readonly Sprite
 							Idle = new Sprite(
 								texture: new Texture(
-									texture: Textures.Tex033,
-									region: new Rectangle(1782f, 959f, 84f, 84f)
+									file: Textures.Tex033,
+									clip: new Rectangle(1782f, 959f, 84f, 84f)
 								),
 								hotspots: new HotspotSet(
 									hotspots: new Hotspot[] {
 									new Hotspot(
-										name: HotspotID.Base,
+										id: HotspotID.Base,
 										point: new Vector2(41.5f, 39.5f)
 									)}
 								)
@@ -1130,13 +1130,13 @@ namespace Pressurizer
 					public static readonly Sprite
 						Idle = new Sprite(
 							texture: new Texture(
-								texture: Textures.Tex000,
-								region: new Rectangle(1941f, 0f, 78f, 441f)
+								file: Textures.Tex000,
+								clip: new Rectangle(1941f, 0f, 78f, 441f)
 							),
 							hotspots: new HotspotSet(
 								hotspots: new Hotspot[] {
 								new Hotspot(
-									name: HotspotID.Base,
+									id: HotspotID.Base,
 									point: new Vector2(39.5f, 77.5f)
 								)}
 							)

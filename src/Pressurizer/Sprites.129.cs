@@ -50,13 +50,13 @@ namespace Pressurizer
         /// Here the 314x197 cut sits at (0, 0) in a 317x197 frame, so 3 pixels of padding remain on
         /// the right. The frame, not the cut, sets the sprite's size.
         /// </summary>
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1428f, y: 409f, width: 314f, height: 197f)), frame: new Rectangle(x: 0f, y: 0f, width: 317f, height: 197f), origin: new Vector2(x: 0f, y: 0f));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1428f, y: 409f, width: 314f, height: 197f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 317f, height: 197f), untrim: new Vector2(x: 0f, y: 0f));
         /// <summary>
         /// The origin offset plus the cut size reproduces the frame exactly: 4 + 216 = 220 and 15 +
         /// 163 = 178. If the cut is re-exported at a new size, both origin and frame must be
         /// updated together.
         /// </summary>
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 566f, y: 498f, width: 216f, height: 163f)), frame: new Rectangle(x: 0f, y: 0f, width: 220f, height: 178f), origin: new Vector2(x: 4f, y: 15f));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 566f, y: 498f, width: 216f, height: 163f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 220f, height: 178f), untrim: new Vector2(x: 4f, y: 15f));
         public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 321f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, ForegroundLeft, ForegroundRight, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
@@ -79,8 +79,8 @@ namespace Pressurizer
         /// A 165x76 cut is offset by (5, 1) inside a 176x77 frame. 5 + 165 = 170, leaving 6 pixels
         /// of padding on the right, and 1 + 76 = 77.
         /// </summary>
-        public static readonly Sprite ForegroundMiddle = new Sprite(new Texture(Textures.Tex034, new Rectangle(x: 867f, y: 625f, width: 165f, height: 76f)), frame: new Rectangle(x: 0f, y: 0f, width: 176f, height: 77f), origin: new Vector2(x: 5f, y: 1f));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 894f, y: 1781f, width: 161f, height: 154f)), frame: new Rectangle(x: 0f, y: 0f, width: 162f, height: 154f), origin: new Vector2(x: 1f, y: 0f));
+        public static readonly Sprite ForegroundMiddle = new Sprite(new Texture(Textures.Tex034, new Rectangle(x: 867f, y: 625f, width: 165f, height: 76f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 176f, height: 77f), untrim: new Vector2(x: 5f, y: 1f));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex023, new Rectangle(x: 894f, y: 1781f, width: 161f, height: 154f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 162f, height: 154f), untrim: new Vector2(x: 1f, y: 0f));
         public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 963f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         /// <summary>
         /// This level has five layers. At 1/24 s each, one pass is 5 / 24 ≈ 0.208 s, longer than
@@ -95,7 +95,7 @@ namespace Pressurizer
         /// The 478x188 cut is offset by (11, 9) inside a 489x197 frame: 11 + 478 = 489 and 9 + 188
         /// = 197.
         /// </summary>
-        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1103f, y: 1197f, width: 478f, height: 188f)), frame: new Rectangle(x: 0f, y: 0f, width: 489f, height: 197f), origin: new Vector2(x: 11f, y: 9f));
+        public static readonly Sprite Foreground = new Sprite(new Texture(Textures.Tex021, new Rectangle(x: 1103f, y: 1197f, width: 478f, height: 188f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 489f, height: 197f), untrim: new Vector2(x: 11f, y: 9f));
         public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 1284f, y: 961f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, Foreground, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);
@@ -119,8 +119,8 @@ namespace Pressurizer
         /// short of the 212-wide frame. Vertically, 9 + 119 = 128. Do not assume trimmed cuts are
         /// centred.
         /// </summary>
-        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 175f, y: 1358f, width: 149f, height: 119f)), frame: new Rectangle(x: 0f, y: 0f, width: 212f, height: 128f), origin: new Vector2(x: 55f, y: 9f));
-        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex019, new Rectangle(x: 0f, y: 1179f, width: 460f, height: 231f)), frame: new Rectangle(x: 0f, y: 0f, width: 460f, height: 241f), origin: new Vector2(x: 0f, y: 10f));
+        public static readonly Sprite ForegroundLeft = new Sprite(new Texture(Textures.Tex027, new Rectangle(x: 175f, y: 1358f, width: 149f, height: 119f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 212f, height: 128f), untrim: new Vector2(x: 55f, y: 9f));
+        public static readonly Sprite ForegroundRight = new Sprite(new Texture(Textures.Tex019, new Rectangle(x: 0f, y: 1179f, width: 460f, height: 231f)), uncrop: new Rectangle(x: 0f, y: 0f, width: 460f, height: 241f), untrim: new Vector2(x: 0f, y: 10f));
         public static readonly Sprite Lightmap = new Sprite(new Texture(Textures.Tex029, new Rectangle(x: 321f, y: 1067f, width: 320f, height: 105f)), default(HotspotSet));
         public static readonly Sprite[] Frames = new[] { Background, ForegroundLeft, ForegroundRight, Lightmap };
         public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames);

@@ -30,7 +30,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00023 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(93f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -44,7 +44,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00024 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(157f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -57,7 +57,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00025 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(221f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -69,7 +69,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00026 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(285f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -81,7 +81,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00027 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(349f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -93,7 +93,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00028 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(413f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -105,7 +105,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00029 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(477f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -117,7 +117,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00030 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(541f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -130,7 +130,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00031 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(605f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -142,7 +142,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00032 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(669f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -154,7 +154,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00033 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(733f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -166,7 +166,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00034 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(797f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -178,7 +178,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00035 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(861f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -190,7 +190,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00036 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(925f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -202,7 +202,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00037 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(989f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -214,7 +214,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00038 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1053f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -226,7 +226,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00039 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1117f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -238,7 +238,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00040 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1181f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -250,7 +250,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00041 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1245f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -262,7 +262,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00042 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1309f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -274,7 +274,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00043 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1373f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -286,7 +286,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00044 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1437f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),
@@ -301,7 +301,7 @@ namespace Pressurizer
                         /// </summary>
                         public static readonly Sprite idle_00045 = new Sprite(
                             texture: new Texture(Textures.Tex031, new Rectangle(1501f, 1333f, 63f, 92f)),
-                            hotspotSet: new HotspotSet(
+                            hotspots: new HotspotSet(
                                 new Hotspot(HotspotID.Tertiary, new Vector2(1.870079f, 13.81496f)),
                                 new Hotspot(HotspotID.Primary, new Vector2(23.25794f, 30.61508f)),
                                 new Hotspot(HotspotID.Base, new Vector2(29.97222f, 87.20238f)),

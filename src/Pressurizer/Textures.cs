@@ -3,7 +3,7 @@ using Impeller;
 namespace Pressurizer {
 
 /// <summary>
-/// This holds the large sprite sheets, each loaded once when the class initializes. All 39 files
+/// This holds the large sprite sheets, each loaded once when the class initializes. All 40 files
 /// are read together, so the first touch of any field, including from Fonts, loads every sheet.
 /// </summary>
 public static class Textures {
@@ -58,6 +58,10 @@ public static class Textures {
 	/// Tex039 would load Sprites/Tex039.tex.
 	/// </summary>
 	public static readonly GLTexture Tex038 = GLTexture.FromTexFile(new Index2(2048,2048), false, "Sprites/Tex038.tex", false, true);
+	/// <summary>
+	/// The font strips of Resources.cs, stacked top to bottom.
+	/// </summary>
+	public static readonly GLTexture Fonts = GLTexture.FromTexFile(new Index2(2048,2048), false, "Fonts/Fonts.tex", false, true);
 }
 
 }
