@@ -27,7 +27,7 @@ namespace Impeller
 
             builder.SetText("one two three");
             builder.DeleteWordBefore();
-            Verify.Require(builder.GetText() == "one two ", "DeleteWordBefore removes the last word");
+            Verify.Require(builder.GetText() == "one two", "DeleteWordBefore removes the last word and the space before it");
 
             var wrapped = new TextBuilder(font, TextSettings.None, space * 10).SetText("one two three four");
             Verify.Require(wrapped.LineCount > 1 && wrapped.Bounds.Width <= space * 10, "text wraps within the width");
