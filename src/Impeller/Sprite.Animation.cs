@@ -7,9 +7,9 @@ namespace Impeller
         /// <summary>
         /// Sprites do not blend: key frames show each frame until the next one is reached.
         /// </summary>
-        public Sprite Lerp(Sprite other, float amount, InterpFunc interpFunc)
+        public Sprite Lerp(Sprite other, float t, InterpFunc interpFunc)
         {
-            return amount < 1 ? this : other;
+            return t < 1 ? this : other;
         }
     }
 }
