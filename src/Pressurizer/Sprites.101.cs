@@ -1,5 +1,4 @@
 using Impeller;
-using WaveSurfer;
 
 using Vec2 = Impeller.Vector2;
 using Size = Impeller.Vector2;
