@@ -13,6 +13,9 @@ namespace Pressurizer.Tests
 
 		static LobbyTests()
 		{
+			// Theory data is gathered before any test runs, and the catalogues load sounds.
+			if (Global.Platform == null)
+				Global.Platform = new UnityPlatform(null, null);
 			// The same start as FirstProgramState's, skipped where another test has done it.
 			if (Archetypes.GetByType<MissionType>().Length == 0)
 			{
