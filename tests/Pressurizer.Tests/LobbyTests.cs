@@ -15,7 +15,7 @@ namespace Pressurizer.Tests
 		{
 			// Theory data is gathered before any test runs, and the catalogues load sounds.
 			if (Global.Platform == null)
-				Global.Platform = new UnityPlatform(null, null);
+				Global.Platform = new UnityPlatform(new UnityEngine.AudioSource(), new UnityEngine.AudioSource());
 			// The same start as FirstProgramState's, skipped where another test has done it.
 			if (Archetypes.GetByType<MissionType>().Length == 0)
 			{
