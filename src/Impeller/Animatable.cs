@@ -39,10 +39,10 @@ namespace Impeller
 		/// <param name="start">The state at time 0 of this animation.</param>
 		/// <param name="end">The final state for this animation. It may not be the final value
 		/// depending on the interpolation function.</param>
-		/// <param name="travelTime">The amount of time it takes to go from start to end.</param>
-		public static IAnimatable<T> TwoPoint<T>(T start, T end, float travelTime, InterpFunc interpFunc) where T : ILerpable<T>, ITransform<Scene>, ITransform<Sprite>
+		/// <param name="time">The amount of time it takes to go from start to end.</param>
+		public static IAnimatable<T> TwoPoint<T>(T start, T end, float time, InterpFunc func) where T : ILerpable<T>, ITransform<Scene>, ITransform<Sprite>
 		{
-			return new TwoPointAnimation<T>(start, end, travelTime, interpFunc);
+			return new TwoPointAnimation<T>(start, end, time, func);
 		}
 		/// <summary>
 		/// The returned type yields a shared TwoPointAnimation rather than a fresh copy per Create,
@@ -64,11 +64,11 @@ namespace Impeller
 		/// <param name="end">The ending position of this animation. This does not need to be the
 		/// final position of the animation - just the definer of the arc.</param>
 		/// <param name="initialVelocity">The starting velocity of this animation.</param>
-		/// <param name="travelTime">The amount of time to go from 0 to end, at time
-		/// travelTime.</param>
-		public static IAnimatable<Transform2> Ballistic(Transform2 start, Transform2 end, Vector2 initialVelocity, float travelTime)
+		/// <param name="time">The amount of time to go from 0 to end, at time
+		/// time.</param>
+		public static IAnimatable<Transform2> Ballistic(Transform2 start, Transform2 end, Vector2 initialVelocity, float time)
 		{
-			return new BallisticAnimation(start, end, initialVelocity, travelTime);
+			return new BallisticAnimation(start, end, initialVelocity, time);
 		}
 		/// <summary>
 		/// BallisticAnimation returns itself from Create, so every instance shares one object.

@@ -9,9 +9,9 @@ namespace Impeller
 	public class ConstantAnimation<TAnim> : IAnimatable<TAnim>, IAnimatableType<TAnim>
 	{
 		public readonly TAnim State;
-		public ConstantAnimation(TAnim state)
+		public ConstantAnimation(TAnim value)
 		{
-			State = state;
+			State = value;
 		}
 
 		public AnimationStatus GetStatus(float elapsedTime)

@@ -7,7 +7,7 @@ namespace Impeller
 	{
 		public readonly Event<TEvent>[] Events;
 
-		public EventList(Event<TEvent>[] events)
+		public EventList(params Event<TEvent>[] events)
 		{
 			this.Events = events;
 		}
@@ -116,6 +116,11 @@ namespace Impeller
 		public static EventList<T> Create<T>(T defaultValue)
 		{
 			return new EventList<T>(defaultValue);
+		}
+
+		public static EventList<T> Of<T>(params Event<T>[] events)
+		{
+			return new EventList<T>(events);
 		}
 	}
 }

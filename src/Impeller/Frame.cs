@@ -18,9 +18,12 @@ namespace Impeller
 
 	public static class SpatialFrame
 	{
-		public static SpatialFrame<T> Create<T>(InterpFunc temporalInterp, T value, T controlPointIn, T controlPointOut)
+		/// <summary>
+		/// Handles left out are zero, which Interpolate treats as absent.
+		/// </summary>
+		public static SpatialFrame<T> Create<T>(InterpFunc func, T val, T inTangent = default(T), T outTangent = default(T))
 		{
-			return new SpatialFrame<T>(temporalInterp, value, controlPointIn, controlPointOut);
+			return new SpatialFrame<T>(func, val, inTangent, outTangent);
 		}
 
 		/// <summary>
@@ -68,9 +71,9 @@ namespace Impeller
 
 	public static class TemporalFrame
 	{
-		public static TemporalFrame<T> Create<T>(InterpFunc temporalInterp, T value)
+		public static TemporalFrame<T> Create<T>(InterpFunc func, T val)
 		{
-			return new TemporalFrame<T>(temporalInterp, value);
+			return new TemporalFrame<T>(func, val);
 		}
 
 		public static int Interpolate(TemporalFrame<int> first, TemporalFrame<int> second, float t)

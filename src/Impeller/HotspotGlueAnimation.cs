@@ -32,14 +32,14 @@ namespace Impeller {
         }
 
         /// <summary>
-        /// Attaching at Base replaces the base animation itself and ignores drawBehind. Attaching
+        /// Attaching at Base replaces the base animation itself and ignores swapZDepths. Attaching
         /// at a hotspot that is already used replaces that entry.
         /// </summary>
-        public void Attach(HotspotID spot, IAnimatable<Sprite> animation, bool drawBehind) {
+        public void Attach(HotspotID spot, IAnimatable<Sprite> animation, bool swapZDepths) {
             if (spot == HotspotID.Base) {
                 this.BaseAnimation = animation;
             } else {
-                this.GluedAnimations[spot] = new GluedAnim(animation, drawBehind);
+                this.GluedAnimations[spot] = new GluedAnim(animation, swapZDepths);
             }
         }
 

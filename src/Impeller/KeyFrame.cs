@@ -116,12 +116,69 @@ namespace Impeller
 		#region Constructors
 		public KeyFrameAnimationType() { }
 
-		public KeyFrameAnimationType(float timePerFrame, TAnimation[] frames, int runCount = 1)
+		/// <param name="frameStep">How many times the frames run; int.MaxValue loops endlessly.</param>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, int frameStep = 1)
 		{
-			AllFrames = new KeyFrames<TAnimation>(timePerFrame, frames);
-			RunCount = runCount;
+			AllFrames = new KeyFrames<TAnimation>(frameDuration, frames);
+			RunCount = frameStep;
 		}
+
+		/// <summary>
+		/// PauseImmediately: runs once and holds the last frame.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, OnCompleted onCompleted)
+			: this(frameDuration, frames, 1) { }
+
+		/// <summary>
+		/// Wrap: loops endlessly.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, KeyFrameAnimationType.KeyFrameRemainder remainder)
+			: this(frameDuration, frames, int.MaxValue) { }
+
+		/// <summary>
+		/// Loop: loops endlessly.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, LoopMode loopMode)
+			: this(frameDuration, frames, int.MaxValue) { }
+
+		/// <summary>
+		/// PingPong: plays forward then backward, endlessly.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, FramePlayMode playMode)
+			: this(frameDuration, frames, int.MaxValue)
+		{
+			Direction = AnimationDirection.ForwardThenBackward;
+		}
+
+		/// <summary>
+		/// Oscillate: plays forward then backward, endlessly.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, LoopType loopType)
+			: this(frameDuration, frames, int.MaxValue)
+		{
+			Direction = AnimationDirection.ForwardThenBackward;
+		}
+
+		/// <summary>
+		/// Previous: each frame holds until the next one, with no blend; runs once.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, FrameInterpolation interpolation)
+			: this(frameDuration, frames, 1)
+		{
+			InterpFunc = InterpFuncs.Stepped;
+		}
+
+		/// <summary>
+		/// Relative: frameDuration is the time of each frame, as in every other form; runs once.
+		/// </summary>
+		public KeyFrameAnimationType(float frameDuration, TAnimation[] frames, AnimationTimingScale timingScale)
+			: this(frameDuration, frames, 1) { }
 		#endregion
+
+		public enum OnCompleted
+		{
+			PauseImmediately,
+		}
 
 		public IAnimatable<TAnimation> Create(object args = null)
 		{
@@ -152,10 +209,18 @@ namespace Impeller
 		}
 
 		/// <summary>
-		/// Sets the animation and callback frames from a set of key frames.
+		/// Sets the animation and callback frames from a set of key frames. A nested collection
+		/// initializer (AllFrames = { ... }) adds through the getter: it hands out the frames so
+		/// far, and each Add sets them again.
 		/// </summary>
 		public KeyFrames<TAnimation> AllFrames
 		{
+			get
+			{
+				var frames = new KeyFrames<TAnimation>(AnimationFrames.Events, CallbackFrames.Events);
+				frames.Changed = () => AllFrames = frames;
+				return frames;
+			}
 			set
 			{
 				// Snapshots the lists as arrays; later edits to the KeyFrames are not seen.
@@ -182,7 +247,17 @@ namespace Impeller
 		public List<Event<TAnimation>> AnimationFrames = new List<Event<TAnimation>>();
 		public List<Event<Action>> CallbackFrames = new List<Event<Action>>();
 
+		/// <summary>
+		/// Called after each Add.
+		/// </summary>
+		public Action Changed;
+
 		public KeyFrames() { }
+		public KeyFrames(IEnumerable<Event<TAnimation>> animationFrames, IEnumerable<Event<Action>> callbackFrames)
+		{
+			AnimationFrames.AddRange(animationFrames);
+			CallbackFrames.AddRange(callbackFrames);
+		}
 		public KeyFrames(float timePerFrame, TAnimation[] frames)
 		{
 			Add(timePerFrame, frames);
@@ -204,10 +279,12 @@ namespace Impeller
 		public void Add(float timeDiff, TAnimation frame)
 		{
 			AnimationFrames.Add(Event.Make(GetNextTime(timeDiff), frame));
+			if (Changed != null) Changed();
 		}
 		public void Add(float timeDiff, Action callback)
 		{
 			CallbackFrames.Add(Event.Make(GetNextTime(timeDiff), callback));
+			if (Changed != null) Changed();
 		}
 		public void Add(float timePerFrame, TAnimation[] frames)
 		{
@@ -219,6 +296,7 @@ namespace Impeller
 				AnimationFrames.Add(Event.Make(nextTime, item));
 				nextTime += timePerFrame;
 			}
+			if (Changed != null) Changed();
 		}
 
 		public System.Collections.IEnumerator GetEnumerator()

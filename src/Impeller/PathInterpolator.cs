@@ -6,6 +6,11 @@ namespace Impeller
 	public sealed class PathInterpolator
 	{
 		readonly SegmentList.Segment[] segments;
+
+		public PathInterpolator(SegmentList segments)
+		{
+			this.segments = segments.Segments.ToArray();
+		}
 		
 		/// <summary>
 		/// Segments are searched in order for the one whose X range holds t, and that range is

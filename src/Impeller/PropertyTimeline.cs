@@ -68,9 +68,9 @@ namespace Impeller
 			return new ConstantProperty<TProp>(constantValue);
 		}
 
-		public static IPropertyTimeline<TProp> Create<TFrame, TProp>(Func<TFrame, TFrame, float, TProp> interpolator, EventList<TFrame> events)
+		public static IPropertyTimeline<TProp> Create<TFrame, TProp>(Func<TFrame, TFrame, float, TProp> interp, EventList<TFrame> events)
 		{
-			return new VaryingProperty<TFrame, TProp>(interpolator, events);
+			return new VaryingProperty<TFrame, TProp>(interp, events);
 		}
 	}
 }

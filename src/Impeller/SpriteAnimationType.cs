@@ -22,9 +22,9 @@ namespace Impeller
 		public IPropertyTimeline<Vector2> Scale = PropertyTimeline.Create(Vector2.One);
 		public IPropertyTimeline<float> Opacity = PropertyTimeline.Create(1.0f);
 
-		public SpriteAnimationType(string name)
+		public SpriteAnimationType(string atlasKey)
 		{
-			Name = name;
+			Name = atlasKey;
 		}
 
 		IAnimationPart IAnimationPartType.Create(object args)

@@ -6,7 +6,7 @@ namespace Impeller
     /// A 2D pose: scaled by Scale (a negative component mirrors), turned by Rotation, moved to
     /// Position, and drawn at Alpha.
     /// </summary>
-    public struct Transform2
+    public partial struct Transform2 : ILerpable<Transform2>
     {
         public readonly Vector2 Position;
         public readonly Degrees Rotation;

@@ -202,10 +202,10 @@ namespace Impeller
 		public readonly Maybe<int> Parent;
 		public readonly T AnimationPart;
 
-		public AnimRef(Maybe<int> parent, T animPart)
+		public AnimRef(Maybe<int> zIndex, T baseType)
 		{
-			Parent = parent;
-			AnimationPart = animPart;
+			Parent = zIndex;
+			AnimationPart = baseType;
 		}
 	}
 	public static class AnimRef
@@ -213,6 +213,14 @@ namespace Impeller
 		public static AnimRef<T> Make<T>(Maybe<int> parentIndex, T animPart)
 		{
 			return new AnimRef<T>(parentIndex, animPart);
+		}
+
+		/// <summary>
+		/// A root part, drawn with no parent.
+		/// </summary>
+		public static AnimRef<T> For<T>(T animPart)
+		{
+			return new AnimRef<T>(Maybe.Nothing, animPart);
 		}
 	}
 

@@ -419,12 +419,12 @@ namespace Pressurizer
                 	
                 };
                 /// <summary>
-                /// msPerFrame is 0.04166667, which is 1/24. With frameStep 1 the animation advances
+                /// frameDuration is 0.04166667, which is 1/24. With frameStep 1 the animation advances
                 /// one frame per step through Frames.
                 /// </summary>
                 public static readonly Impeller.IAnimatableType<Impeller.Sprite> Animation = new Impeller.KeyFrameAnimationType<Impeller.Sprite>
                 (
-                	msPerFrame: 0.04166667f, 
+                	frameDuration: 0.04166667f, 
                     frames: Frames,
                     frameStep: 1
                 );

@@ -632,11 +632,11 @@ namespace Pressurizer
 
 						var victoryCoinPos = this.GetSlotPosition(slotIndex, message.Team);
 
-						var victoryCoinSprite = Sprites.UI.Battlefield.VictoryCoin.Scene.Center().AsSprite().ToAnimation();
+						var victoryCoinSprite = Sprites.UI.Battlefield.VictoryCoin.Scene.Center().AsSprite().AsAnimatable();
 						var animation = Animatable.Ballistic(
 							new Transform2(message.CoinStart.Value, default(Degrees), default(Vector2), 1),
 							new Transform2(victoryCoinPos, default(Degrees), default(Vector2), 1),
-							new Vector2(message.Team == TeamChoice.LeftTeam ? 250 : -250, 200));
+							new Vector2(message.Team == TeamChoice.LeftTeam ? 250 : -250, 200), CoinTravelTime);
 
 
 						this.coinTrailParticleEmitters.Add(new CoinTrailParticleEmitter(this.battlefield.Population.ParticleSystem, animation, i * ConsecutiveCoinDelay));

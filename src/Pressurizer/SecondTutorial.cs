@@ -62,7 +62,7 @@ namespace Pressurizer
                 };
                 public static readonly Impeller.IAnimatableType<Impeller.Sprite> Animation = new Impeller.KeyFrameAnimationType<Impeller.Sprite>
                 (
-                	msPerFrame: 0.04166667f, 
+                	frameDuration: 0.04166667f, 
                     frames: Frames,
                     frameStep: 1
                 );

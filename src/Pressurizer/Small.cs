@@ -59,10 +59,9 @@ namespace Pressurizer
 				   /// </summary>
 				   public static readonly Sprite[] Frames = {die_00018,die_00019,die_00020,die_00021,die_00022,die_00023,die_00024,die_00025,die_00026,die_00027,die_00028,die_00029,die_00030,die_00031,die_00032,die_00033,die_00034,die_00035};
 				   /// <summary>
-				   /// The Die variant tags this animation so the selector entry and the animation
-				   /// agree. Duration is 1/24 s per frame, the same as the idle animations.
+				   /// Duration is 1/24 s per frame, the same as the idle animations.
 				   /// </summary>
-				   public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(0.04166667f, Frames, AnimationVariants.Die);
+				   public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(0.04166667f, Frames);
 			    }
 			    public static partial class Idle
 			    {

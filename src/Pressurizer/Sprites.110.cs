@@ -51,7 +51,7 @@ namespace Pressurizer
                         /// frames run about 17 / 24 ≈ 0.708 s. The Frames array above must already
                         /// be initialised when this line runs.
                         /// </summary>
-                        public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameLength: 0.04166667f, frames: Frames, defaultBehaviour: 1);
+                        public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames, frameStep: 1);
                     }
 
                     /// <summary>
@@ -110,7 +110,7 @@ namespace Pressurizer
                         /// animation, so the two timelines have equal length, about 0.708 s. Adding
                         /// or removing a frame in one without the other puts them out of step.
                         /// </summary>
-                        public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameLength: 0.04166667f, frames: Frames, defaultBehaviour: 1);
+                        public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames, frameStep: 1);
                     }
                     /// <summary>
                     /// These frames use the longer Sprite overload. After the texture they take an
@@ -154,10 +154,10 @@ namespace Pressurizer
                         public static readonly Sprite[] Frames = { flare_00000, flare_00001, flare_00002, flare_00003, flare_00004, flare_00005, flare_00006, flare_00007, flare_00008, flare_00009, flare_00010, flare_00011, flare_00012, flare_00013, flare_00014, flare_00015, flare_00016 };
                         /// <summary>
                         /// The flare is driven frame for frame in parallel with the revolver
-                        /// attack. Its frameLength and frame count must stay equal to those of the
+                        /// attack. Its frameDuration and frame count must stay equal to those of the
                         /// revolver attack animation.
                         /// </summary>
-                        public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameLength: 0.04166667f, frames: Frames, defaultBehaviour: 1);
+                        public static readonly IAnimatableType<Sprite> Animation = new KeyFrameAnimationType<Sprite>(frameDuration: 0.04166667f, frames: Frames, frameStep: 1);
                     }
                     public static class Idle
                     {
