@@ -7,17 +7,13 @@ namespace Impeller
         /// </summary>
         public Scene Transform(Scene target)
         {
-            var matrix = Matrix4.Scale(new Vector3(Scale.X, Scale.Y, 1))
-                * Matrix4.CreateRotationZ((Radians)Rotation)
-                * Matrix4.CreateTranslation(new Vector3(Position.X, Position.Y, 0));
-            // A zero scale collapses the scene to a point, which nothing can hit.
-            var inverse = Matrix4.Identity;
-            if (Scale.X != 0 && Scale.Y != 0)
-            {
-                inverse = matrix;
-                inverse.Invert();
-            }
-            var result = matrix == Matrix4.Identity ? target : target.Transform(ref matrix, ref inverse);
+            var result = target;
+            if (Scale != Vector2.One)
+                result = result.Scale(Scale.X, Scale.Y);
+            if (Rotation != 0)
+                result = result.Rotate(Rotation);
+            if (Position != Vector2.Zero)
+                result = result.Translate(Position);
             return Alpha == 1 ? result : result.WithAlpha(Alpha);
         }
 
