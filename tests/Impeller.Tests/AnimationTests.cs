@@ -75,12 +75,14 @@ namespace Impeller.Tests
 		[Fact]
 		public void GluedPartsFollowTheirHotspots()
 		{
-			// A chassis whose primary hotspot moves between its two frames, and a weapon whose
-			// own base hotspot sits at its centre.
+			// A chassis whose primary hotspot moves from its first frame to its second, and a
+			// weapon whose own base hotspot sits at its centre.
+			var moved = new Sprite(Scene.Empty, new HotspotSet(new Hotspot(HotspotID.Base, Vector2.Zero), new Hotspot(HotspotID.Primary, new Vector2(20, 10))));
 			var chassis = new KeyFrameAnimationType<Sprite>(0.5f, new[]
 			{
 				new Sprite(Scene.Empty, new HotspotSet(new Hotspot(HotspotID.Base, Vector2.Zero), new Hotspot(HotspotID.Primary, new Vector2(5, 0)))),
-				new Sprite(Scene.Empty, new HotspotSet(new Hotspot(HotspotID.Base, Vector2.Zero), new Hotspot(HotspotID.Primary, new Vector2(20, 10)))),
+				moved,
+				moved,
 			});
 			var weapon = new Sprite(Scene.Space(new Rectangle(0, 0, 10, 10)), new HotspotSet(new Hotspot(HotspotID.Base, new Vector2(5, 5))));
 			var glue = new HotspotGlueAnimation(chassis.Create());
