@@ -2,6 +2,16 @@ using UnityEngine;
 
 namespace Impeller.Tests
 {
+	/// <summary>
+	/// The loop drives the host's statics (Input, Time, GL, the quit flag, Global.Logger), so its
+	/// tests run alone, after the others.
+	/// </summary>
+	[CollectionDefinition("Program loop", DisableParallelization = true)]
+	public class ProgramLoopCollection
+	{
+	}
+
+	[Collection("Program loop")]
 	public class ProgramLoopTests
 	{
 		private class RecordingScene : Scene
