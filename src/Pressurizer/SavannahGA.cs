@@ -1,3 +1,4 @@
+
 namespace Pressurizer
 {
     public static partial class Sprites
