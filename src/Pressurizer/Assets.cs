@@ -186,7 +186,7 @@ namespace Pressurizer
 
 			if (team == TeamChoice.LeftTeam) {
 				if (intensity == IroncladSteamIntensity.Idle) {
-					if (damage == IroncladSteamDamage.None) {
+					if (damage == IroncladSteamDamage.Healthy) {
 						particle = IroncladSteamIdleLeft;
 
 					} else if (damage == IroncladSteamDamage.AlmostDead) {
@@ -194,7 +194,7 @@ namespace Pressurizer
 					}
 
 				} else if (intensity == IroncladSteamIntensity.Burst) {
-					if (damage == IroncladSteamDamage.None) {
+					if (damage == IroncladSteamDamage.Healthy) {
 						particle = IroncladSteamBurstLeft;
 
 					} else if (damage == IroncladSteamDamage.AlmostDead) {
@@ -204,7 +204,7 @@ namespace Pressurizer
 
 			} else if (team == TeamChoice.RightTeam) {
 				if (intensity == IroncladSteamIntensity.Idle) {
-					if (damage == IroncladSteamDamage.None) {
+					if (damage == IroncladSteamDamage.Healthy) {
 						particle = IroncladSteamIdleRight;
 
 					} else if (damage == IroncladSteamDamage.AlmostDead) {
@@ -212,7 +212,7 @@ namespace Pressurizer
 					}
 
 				} else if (intensity == IroncladSteamIntensity.Burst) {
-					if (damage == IroncladSteamDamage.None) {
+					if (damage == IroncladSteamDamage.Healthy) {
 						particle = IroncladSteamBurstRight;
 
 					} else if (damage == IroncladSteamDamage.AlmostDead) {

@@ -1,5 +1,4 @@
 using Impeller;
-using Impeller.Xna;
 using static Impeller.Extensions;
 
 namespace Pressurizer

@@ -1,4 +1,3 @@
-using Pressurizer.Util;
 
 namespace Pressurizer
 {

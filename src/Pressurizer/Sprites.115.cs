@@ -6,9 +6,9 @@ namespace Pressurizer {
     /// that holds it is first used, and it refers to textures and rectangles that must match the
     /// sheets in Textures.
     /// </summary>
-    public static class Sprites {
-        public static class Animations {
-            public static class Traps {
+    public static partial class Sprites {
+        public static partial class Animations {
+            public static partial class Traps {
                 public static class AlbanyRocks {
                     /// <summary>
                     /// This sprite has no frame rectangle, so its hotspot is measured on the 106 by
@@ -85,7 +85,7 @@ namespace Pressurizer {
 					    Idle };
 				    public static readonly IAnimatableType<Sprite> Animation = new ConstantAnimation<Sprite>(Idle);
 			    }
-                public static class ConfederateFlag {
+                public static partial class ConfederateFlag {
                     public static class CaptureBack {
                         /// <summary>
                         /// Every capture frame is 128 pixels wide and keeps the same Base hotspot

@@ -9,11 +9,11 @@ namespace Pressurizer
 	/// Static sprite and animation definitions, nested by category. All data is built once when
 	/// each class is first touched and is read-only afterwards.
 	/// </summary>
-	public static class Sprites
+	public static partial class Sprites
 	{
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Traps
+			public static partial class Traps
 			{
 				public 
 
@@ -65,7 +65,7 @@ namespace Pressurizer
 
 				public 
 
-				static class FrenchFlag
+				static partial class FrenchFlag
 
 				{
 

@@ -7,22 +7,22 @@ namespace Pressurizer
 	/// initializers, no later than the first access to that class, so a prop's sprites are only
 	/// built when that prop's class is used.
 	/// </summary>
-	public static class Sprites
+	public static partial class Sprites
 	{
 		/// <summary>
 		/// Collection of sprites.
 		/// </summary>
-		public static class Animations
+		public static partial class Animations
 		{
 			/// <summary>
 			/// Collection of trap-related animations.
 			/// </summary>
-			public static class Traps
+			public static partial class Traps
 			{
 				/// <summary>
 				/// Collection of sprites for the Mortar.
 				/// </summary>
-				public static class Mortar
+				public static partial class Mortar
 				{
 					/// <summary>
 					/// "mortarFront_00000" (558, 1742, 128, 59).
@@ -563,7 +563,7 @@ namespace Pressurizer
 				/// <summary>
 				/// Collection of sprite for Shield generator.
 				/// </summary>
-				public static class ShieldGenerator
+				public static partial class ShieldGenerator
 				{
 					/// <summary>
 					/// "offIdle_00000" (600, 265, 127, 87).

@@ -6,14 +6,14 @@ namespace Pressurizer
     /// Static sprite tables. Every Sprite here is built once, during type initialization, and
     /// shared by all users. All of them cut regions from the single atlas Textures.Tex038.
     /// </summary>
-    public static class Sprites
+    public static partial class Sprites
     {
         #region Effects
         /// <summary>
         /// Groups the effect animations. Each nested class exposes its individual frames, a Frames
         /// array in playback order, and an Animation built from that array.
         /// </summary>
-        public static class Effects
+        public static partial class Effects
         {
             #region Fire embers on left
             /// <summary>

@@ -7,13 +7,13 @@ namespace Pressurizer
 	/// class is first used and shared by all callers, so nothing here should be changed at run
 	/// time.
 	/// </summary>
-	public static class Sprites
+	public static partial class Sprites
 	{
-		public static class Animations
+		public static partial class Animations
 			{
-			public static class Chassis
+			public static partial class Chassis
 				{
-				public static class Jaegerwalker
+				public static partial class Jaegerwalker
 					{
 					/// <summary>
 					/// Frames for the dust effect. Most frames are 1x1 atlas cuts, and a visible

@@ -6,7 +6,7 @@ namespace Pressurizer
 	/// <summary>
 	/// This is a container only; the data sits in the nested Panorama class.
 	/// </summary>
-	public static class Sprites
+	public static partial class Sprites
 	{
 		/// <summary>
 		/// All data here sits in static readonly fields, built once when the class initializes. Key
@@ -14,7 +14,7 @@ namespace Pressurizer
 		/// use the same float literals as the keys they line up with, such as 1.0416666 or
 		/// 0.041666668.
 		/// </summary>
-		public static class Panorama
+		public static partial class Panorama
 		{
 		#region Animations
 			/// <summary>

@@ -6,7 +6,7 @@ namespace Pressurizer
     /// Every entry is static readonly, so it is built once when its nested class initializes and is
     /// then shared by all callers.
     /// </summary>
-    public static class Sprites
+    public static partial class Sprites
     {
         #region Particles
         /// <summary>

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using Impeller;
 
 namespace Pressurizer {
-    public static class Sprites {
-        public static class UI {
+    public static partial class Sprites {
+        public static partial class UI {
             /// <summary>
             /// Every sprite passes default(HotspotSet), so none of these images defines hotspots of
             /// its own.

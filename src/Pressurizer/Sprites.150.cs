@@ -196,6 +196,22 @@ TemporalFrame.Interpolate
                     public static readonly Sprite Milera = new Sprite(new Texture(Textures.Tex018, new Rectangle(714, 864, 176, 240)), new HotspotSet());
                     public static readonly Sprite Dradetor = new Sprite(new Texture(Textures.Tex018, new Rectangle(1826, 1106, 175, 237)), new HotspotSet());
                     /// <summary>
+                    /// Placeholders: the data holds no art for these credit cards, so each shows the
+                    /// card back.
+                    /// </summary>
+                    public static readonly Sprite Belvabex = Back;
+                    public static readonly Sprite Pelsania = Back;
+                    public static readonly Sprite Privelor = Back;
+                    public static readonly Sprite Ixvatec = Back;
+                    public static readonly Sprite Callavia = Back;
+                    public static readonly Sprite Braberix = Back;
+                    public static readonly Sprite MeltalorAndTelletor = Back;
+                    public static readonly Sprite RalnetorAndJalrano = Back;
+                    public static readonly Sprite BriletiaAndGalrivex = Back;
+                    public static readonly Sprite Ixrora = Back;
+                    public static readonly Sprite Obnozo = Back;
+                    public static readonly Sprite Galdalin = Back;
+                    /// <summary>
                     /// Index order is listed order, not alphabetical: Milera and Dradetor come
                     /// after VoiceActors. Append new cards at the end to keep existing indices
                     /// stable.

@@ -5,11 +5,11 @@ namespace Pressurizer
     /// array must stay below the sprites it lists. Moving it above them would make it capture unset
     /// values.
     /// </summary>
-    public static class Sprites
+    public static partial class Sprites
     {
-        public static class UI
+        public static partial class UI
         {
-            public static class Menus
+            public static partial class Menus
             {
                 /// <summary>
                 /// Each entry cuts a region from a shared texture: the Rectangle is x, y, width and

@@ -2,13 +2,13 @@ using Impeller;
 
 namespace Pressurizer
 {
-	public static class Sprites
+	public static partial class Sprites
 	{
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Chassis
+			public static partial class Chassis
 			{
-				public static class Jetpack
+				public static partial class Jetpack
 				{
 					public static class AscendLight
 					{

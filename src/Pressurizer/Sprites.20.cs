@@ -2,17 +2,17 @@ using Impeller;
 
 namespace Pressurizer
 {
-	public static class Sprites
+	public static partial class Sprites
 	{
 		#region Animations
 
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Chassis
+			public static partial class Chassis
 			{
 				#region Jetpack
 
-				public static class Jetpack
+				public static partial class Jetpack
 				{
 					#region Jetpack Descend Animation
 

@@ -7,13 +7,13 @@ namespace Pressurizer
     /// readonly, so each frame is built once on first use of its class and then shared by every
     /// user.
     /// </summary>
-    public static class Sprites
+    public static partial class Sprites
     {
-        public static class Animations
+        public static partial class Animations
         {
-            public static class Chassis
+            public static partial class Chassis
             {
-                public static class Jetpack
+                public static partial class Jetpack
                 {
                     public static class Walk
                     {

@@ -3,10 +3,10 @@ namespace Pressurizer {
 	/// Nested static classes act only as a namespace path to each animation; every field is built
 	/// once by the type initializers, in declaration order within each class.
 	/// </summary>
-	public static class Sprites {
-		public static class Animations {
-			public static class Chassis {
-				public static class Onslaught {
+	public static partial class Sprites {
+		public static partial class Animations {
+			public static partial class Chassis {
+				public static partial class Onslaught {
 					/// <summary>
 					/// Deploy plays frames 47 to 67 in sequence at 24 frames per second; each
 					/// sprite pairs a sheet region with four named hotspots, and the set order

@@ -7,13 +7,13 @@ namespace Pressurizer
 	/// Sprites.Animations.Infantry.Chefs.Chef2. The Texture and Sprite objects are built when the
 	/// class is first accessed, and they are shared, read-only references from then on.
 	/// </summary>
-	public static class Sprites
+	public static partial class Sprites
 	{
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Infantry
+			public static partial class Infantry
 			{
-				public static class Chefs
+				public static partial class Chefs
 				{
 					/// <summary>
 					/// This class holds 49 frames that are cut from the single atlas Tex037. Frames

@@ -3,16 +3,16 @@ using AnimationType = Impeller.KeyFrameAnimationType<Impeller.Sprite>;
 
 namespace Pressurizer
 {
-    public static class Sprites
+    public static partial class Sprites
     {
         /// <summary>
         /// Contains Sprite animation definitions.
         /// </summary>
-        public static class Animations
+        public static partial class Animations
         {
-            public static class Infantry
+            public static partial class Infantry
             {
-                public static class ConfederateScout
+                public static partial class ConfederateScout
                 {
                     public static class Idle
                     {

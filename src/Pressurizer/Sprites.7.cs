@@ -151,8 +151,8 @@ namespace Pressurizer
 					/// </summary>
 					public static readonly Impeller.IAnimatableType<Impeller.Sprite> Animation = new Impeller.AnimationSelectorType()
 					{
-						{ Animations.AnimationVariants.Default, (ConfederateLight.Idle.Animation) },
-						{ Animations.AnimationVariants.Walk, (ConfederateLight.Walk.Animation) },
+						{ AnimationVariants.Default, (ConfederateLight.Idle.Animation) },
+						{ AnimationVariants.Walk, (ConfederateLight.Walk.Animation) },
 					};
 					public static partial class Idle
 					{

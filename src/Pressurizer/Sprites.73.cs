@@ -6,13 +6,13 @@ namespace Pressurizer
     /// Nested static classes follow the path Animations → Infantry → unit → action. Each action
     /// class exposes a Frames array and an Animation built from it.
     /// </summary>
-    public static class Sprites
+    public static partial class Sprites
     {
-        public static class Animations
+        public static partial class Animations
         {
-            public static class Infantry
+            public static partial class Infantry
             {
-                public static class FoxRunnerArmed
+                public static partial class FoxRunnerArmed
                 {
                     /// <summary>
                     /// Muzzle-flash frames for the light attack. Playback is 18 frames at 1/24 s

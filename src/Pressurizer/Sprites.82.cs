@@ -8,17 +8,17 @@ namespace Pressurizer
 	/// it. If a sprite were moved below Frames, that array slot would hold null when the animation
 	/// is built.
 	/// </summary>
-	public static class Sprites
+	public static partial class Sprites
 	{
 		/// <summary>
 		/// These nested static classes only group the sprites by name. They hold no state beyond
 		/// the readonly fields.
 		/// </summary>
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Infantry
+			public static partial class Infantry
 			{
-				public static class Sharpshooter
+				public static partial class Sharpshooter
 				{
 					/// <summary>
 					/// Fidget has 30 frames at 1/24 s each, which is 30 / 24 = 1.25 s, played once.

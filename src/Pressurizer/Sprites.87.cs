@@ -1,6 +1,5 @@
 using UnityEngine;
 using Impeller;
-using Impeller.Data;
 using UnityRectangle = UnityEngine.Rect;
 using ImpellerRectangle = Impeller.Rectangle;
 using UnityVector2 = UnityEngine.Vector2;
@@ -14,13 +13,13 @@ namespace Pressurizer
     /// are set before those arrays read them. Moving Frames above the sprite fields would fill it
     /// with nulls, because static fields initialise in declaration order.
     /// </summary>
-    public static class Sprites
+    public static partial class Sprites
     {
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Infantry
+			public static partial class Infantry
 			{
-				public static class UnionInexperiencedRiflemen
+				public static partial class UnionInexperiencedRiflemen
 				{
 					public static class Attack
 					{

@@ -1,13 +1,13 @@
 #pragma warning disable
 namespace Pressurizer
 {
-    public static class Sprites
+    public static partial class Sprites
     {
-        public static class Animations
+        public static partial class Animations
         {
-            public static class Infantry
+            public static partial class Infantry
             {
-                public static class Voltigeur
+                public static partial class Voltigeur
                 {
                     public static class Attack
                     {

@@ -5,13 +5,13 @@ using Impeller;
 
 namespace Pressurizer
 {
-	public static class Sprites
+	public static partial class Sprites
 	{
-		public static class Animations
+		public static partial class Animations
 		{
-			public static class Traps
+			public static partial class Traps
 			{
-				public static class Mortar
+				public static partial class Mortar
 				{
 					public static readonly ZIAnimType Barrel = new ZIAnimType(
 					    /* Parts */ new AnimRef<IAnimationPartType>[]

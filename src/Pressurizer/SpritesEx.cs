@@ -1,5 +1,4 @@
 using Impeller;
-using Pressurizer.Properties;
 
 namespace Pressurizer
 {
