@@ -1,7 +1,5 @@
 using System.Linq;
 using Impeller;
-using SPI;
-using Gizmos;
 
 namespace Pressurizer
 {

@@ -1,6 +1,5 @@
 using System;
 using Impeller;
-using Fonts = Generated.Fonts;
 
 namespace Pressurizer
 {

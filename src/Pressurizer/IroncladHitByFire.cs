@@ -1,6 +1,5 @@
 using System.Linq;
 using Impeller;
-using Garretro.SpellWeaver;
 
 namespace Pressurizer
 {

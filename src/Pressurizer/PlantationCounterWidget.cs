@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Impeller;
-using SPI;
-using Gizmos;
 
 namespace Pressurizer
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Impeller;
-using SPI;
-using Gizmos;
 
 namespace Pressurizer
 {

@@ -1,6 +1,4 @@
 using Impeller;
-using SPI;
-using Gizmos;
 
 namespace Pressurizer
 {

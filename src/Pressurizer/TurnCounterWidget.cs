@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
 using Impeller;
-using SPI;
-using Gizmos;
 
 namespace Pressurizer
 {

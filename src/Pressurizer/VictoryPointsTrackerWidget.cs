@@ -1,7 +1,5 @@
 using System;
 using Impeller;
-using SPI;
-using Gizmos;
 
 namespace Pressurizer
 {
