@@ -52,7 +52,7 @@ namespace Pressurizer
 	        if (IsChainCardVisible)
 	        {
 	            chainScene =
-	                chainCard.GetScene(CardSize.Full, team, enabled: true, printChainIcon: true, printCost: false)
+	                chainCard.GetScene(CardSize.Full, team, showUpgradeBar: true, isChainCard: true, swappedStorySprite: false)
 	                         .Add(Sprites.Cards.Full.ChainHover.Scene.Center().Translate(ChainIconLocation));
 	        }
 	        else

@@ -233,7 +233,7 @@ namespace Pressurizer
 								GoToNextPage();
 						}
 
-						CurrentPageWidget.AnimationTime += evt.Time;
+						CurrentPageWidget.AnimationTime += (float)evt.Time;
 					}
 					else { skipUpdateForFadingPurposes = false; }
 				}
@@ -244,7 +244,7 @@ namespace Pressurizer
 					skipUpdateForFadingPurposes = true;
 				}
 			}
-			else { fadeInTime += evt.Time; }
+			else { fadeInTime += (float)evt.Time; }
 
 			if (fadeOutTime >= 0)
 			{
@@ -254,7 +254,7 @@ namespace Pressurizer
 					disposeComicContent();
 					onDismiss();
 				}
-				else { fadeOutTime += evt.Time; }
+				else { fadeOutTime += (float)evt.Time; }
 			}
 		}
 

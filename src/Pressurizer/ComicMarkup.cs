@@ -50,7 +50,7 @@ public static class ComicMarkup
     /// <param name="config">The markup configuration.</param>
     /// <param name="width">The width to wrap text, or zero for unlimited.</param>
     /// <returns>A Scene object.</returns>
-    public static Scene Parse(string markup, MarkupConfig config, int width)
+    public static Scene Parse(string markup, MarkupConfig config, int width = 0)
     {
         var wordScenes = new List<Scene>();
         var lineScenes = new List<Scene>();
@@ -116,7 +116,7 @@ public static class ComicMarkup
                         wordScenes.Last().Bounds.Bottom - wordScene.Bounds.Bottom);
                     // On overflow the word is not shifted and starts the next line. A word wider
                     // than the width still gets a line to itself.
-                    if (candidate.Bounds.Right > width)
+                    if (width > 0 && candidate.Bounds.Right > width)
                     {
                         composeLine();
                     }
@@ -134,13 +134,14 @@ public static class ComicMarkup
             // including the last.
             if (lines.Length > 1)
             {
+                var lastLine = lineScenes.Last().Bounds;
                 lineScenes.Add(
                     Scene.Space(
-                        lineScenes.Last().Bounds.Expand(
-                            0,
-                            0,
-                            0,
-                            lineScenes.First().Bounds.Height * 0.5f)));
+                        Rectangle.FromLTWH(
+                            lastLine.Left,
+                            lastLine.Top,
+                            lastLine.Width,
+                            lastLine.Height + lineScenes.First().Bounds.Height * 0.5f)));
             }
         }
         

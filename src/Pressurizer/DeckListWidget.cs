@@ -65,10 +65,10 @@ namespace Pressurizer {
 
             var newDeckButton = Scene.Text(L._("NEW DECK"), Fonts.UIMajorButton, TextSettings.AlignCenter, bufferSize: 220)
                 .WithColor(WoodblockTheme.InkColor)
-                .WithMinimumSize(new Vector2(230f, 70f));
+                .WithMinimumSize(230f, 70f);
             var exitDeckListButton = Scene.Text(L._("EXIT DECK LIST"), Fonts.UIMinorButtonLarge, TextSettings.AlignCenter, bufferSize: 1024)
                 .WithColor(WoodblockTheme.InkColor)
-                .WithMinimumSize(new Vector2(220f, 40f));
+                .WithMinimumSize(220f, 40f);
 
             var leftColumn = Scene.Column(AlignHorizontally.Center, 0f,
                 WoodblockTheme.Title(L._("DECK LIST")),

@@ -77,7 +77,7 @@ namespace Pressurizer
                     var voiceStatus = partyState.GetPlayerVoiceStatus(player.SteamID);
                     // While the player is sending voice, the voice icon takes the slot that
                     // otherwise shows the per-turn point gain.
-                    if (voiceStatus != SendVoiceTo.None)
+                    if (voiceStatus != SendVoiceTo.Nobody)
                     {
                         var icon = voiceStatus == SendVoiceTo.Everyone ? Sprites.UI.Lobby.VoiceIcon.Scene : Sprites.UI.Lobby.VoiceIconTeam.Scene;
                         return icon.WithColor(WoodblockTheme.InkColor)
