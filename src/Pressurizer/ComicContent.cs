@@ -32,11 +32,13 @@ public sealed class ComicContent : IDisposable, ITextureRefContainer
         Pages = new List<ComicPage>();
     }
     /// <summary>
-    /// Registers Vector2 and Rectangle as comma-separated strings for ServiceStack. Load is a
-    /// static member, so this always runs before the first metadata file is read.
+    /// Registers Vector2 and Rectangle as comma-separated strings for ServiceStack, and allows the
+    /// comic item classes that the metadata names in "__type". Load is a static member, so this
+    /// always runs before the first metadata file is read.
     /// </summary>
     static ComicContent()
     {
+        JsConfig.AllowRuntimeType = type => typeof(ComicItem).IsAssignableFrom(type);
         JsConfig<Vector2>.SerializeFn = (v => string.Format("{0},{1}", v.X, v.Y));
         JsConfig<Vector2>.DeSerializeFn = (s =>
         {

@@ -292,7 +292,7 @@ namespace Pressurizer
 						L._("Congratulations - you've unlocked new game plus!"),
 						L._("You can now play \"story+\" missions, which are more difficult but unlock additional cards. To return to the main campaign, tap the globe icon in the bottom left.")),
 					() => dialogManager.RemoveFirstDialog(),
-					new DialogChoice(L._("I AM READY!"), string.Empty, DialogChoiceType.Default, Utility.NullAction));
+					new[] { new DialogChoice(L._("I AM READY!"), string.Empty, DialogChoiceType.Default, Utility.NullAction) });
 
 				pendingDialogCountdown = 0.5f;
 			}
@@ -309,7 +309,7 @@ namespace Pressurizer
 					Sprites.UI.Menus.Illustrations.Message,
 					L._("The next level contains flags, which can be captured by infantry to gain additional action points.\nYou should add some infantry units to your deck!"),
 					() => dialogManager.RemoveFirstDialog(),
-					new DialogChoice(L._("OK"), string.Empty, DialogChoiceType.Default, Utility.NullAction));
+					new[] { new DialogChoice(L._("OK"), string.Empty, DialogChoiceType.Default, Utility.NullAction) });
 
 				pendingDialogCountdown = 0.5f;
 			}
