@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Impeller;
-using SPI;
 
 
 namespace Pressurizer
@@ -97,7 +96,7 @@ namespace Pressurizer
 					case NotificationState.Idle:
 						// Only Gameplay notices leave by themselves; Pending notices stay Idle
 						// until RemovePending or Leave is called.
-						if (Type == NotificationAnimationType.Gameplay && runTime >= HoldTime)
+						if (Type == NotificationAnimationType.Played && runTime >= HoldTime)
 							Leave();
 						break;
 					case NotificationState.GoingOut:
