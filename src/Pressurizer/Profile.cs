@@ -9,16 +9,16 @@ using System.Linq;
 namespace Pressurizer
 {
     /// <summary>
-    /// The legacy extension matches the ".zidata" file name that GetOrCreate looks for when moving
-    /// old saves.
+    /// Stored as "profile/PLAYERID/save.zidata"; GetOrCreate moves an old "profile/PLAYERID.zidata"
+    /// there.
     /// </summary>
     [PersistenceSettings(
-        slot: 0,
-        extension: "save",
-        directory: "profile",
-        legacyExtension: "zidata",
+        version: 0,
+        singletonFilename: "save",
+        path: "profile",
+        extension: "zidata",
         format: StorageFormat.ProtoBuf,
-        obfuscate: false
+        indentJson: false
         )]
     [ProtoContract]
     public class Profile : IPersistent
