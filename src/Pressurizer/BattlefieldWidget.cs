@@ -70,13 +70,13 @@ namespace Pressurizer
 				{
 					if (GameConstants.IsDebugBuild && evt.Key == Key.F9)
 					{
-						nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, forceColor: false);
+						nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, false);
 					}
 				}),
 				Scene.Dynamic(GetScene)
 			);
 
-			nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, forceColor: true);
+			nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, true);
 		}
 
 		IEnumerable<LayerItem> GetHoverableThingsWithHighlightingApplied()
@@ -128,7 +128,7 @@ namespace Pressurizer
 					// we're skipping this in touch mode, because there is no hovering there.
 					if (!GameConstants.EnableTouchMode)
 					{
-						possibleHoveredThing.Switch(hoveredThing =>
+						possibleHoveredThing.Act(hoveredThing =>
 							{
 								if (ThisPlayerCanStopGoThisTarget(battlefield.LocalPlayer.PlayerID, hoveredThing))
 									thingsToHighlightHarshly.Add(hoveredThing);
@@ -189,7 +189,7 @@ namespace Pressurizer
 					target => target.Equals(pseudoTarget),
 					() => false);
 
-				var inTutorialControlLockdown = battlefield.FixedGameInformation.GameMode == GameMode.Story
+				var inTutorialControlLockdown = battlefield.FixedGameInformation.GameMode == GameMode.Campaign
 												&& battlefield.Mission.Tutorial.HasValue
 												&& battlefield.Mission.Tutorial.Value.BlockControlChanges;
 
@@ -318,7 +318,7 @@ namespace Pressurizer
 			var layerItems = new List<LayerItem>();
 			foreach (var target in targets)
 			{
-				target.GetSelectionBounds().Switch(locationRegion =>
+				target.GetSelectionBounds().Act(locationRegion =>
 					{
 						var style = GameConstants.EnableTouchMode || hoveredTarget.ValueEquals(target)
 							? SelectionBoxStyle.HeavyFill
@@ -734,7 +734,7 @@ namespace Pressurizer
 			// control-click pings the square under the mouse
 			if (GameGlobal.IsControlKeyDown)
 			{
-				GetGridIndexFromPosition(position).Switch(index =>
+				GetGridIndexFromPosition(position).Act(index =>
 					{
 						battlefield.RequestPingLocation(index);
 					});
@@ -825,7 +825,7 @@ namespace Pressurizer
 			// already at or below zero.
 			if (nextBattlefieldEffectTime <= 0)
 			{
-				nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, forceColor: false);
+				nextBattlefieldEffectTime = battlefield.Mission.GetNextBackgroundEffect(battlefield.Population, this, false);
 			}
 
 			muzzleFlashTimeline.Update(secondsElapsed);
