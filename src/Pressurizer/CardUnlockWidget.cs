@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using Impeller;
 using UnityEngine;
+using Vector2 = Impeller.Vector2;
 
 namespace Pressurizer
 {
