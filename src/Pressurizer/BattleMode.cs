@@ -496,8 +496,7 @@ namespace Pressurizer
                 WoodblockTheme.MinorButton(
                     L._("CONTINUE"),
                     new Vector2(260f, 30f),
-                    Action_MissionSummaryContinue,
-                    sfx: true)
+                    Action_MissionSummaryContinue)
                 );
             return DialogFactory.CreateGeneric(
                 L._("MATCH REPORT"),
@@ -558,13 +557,11 @@ namespace Pressurizer
                     WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         buttonLabel(L._("END MATCH")),
-                        Action_ExitMatch,
-                        sfx: true),
+                        Action_ExitMatch),
                     WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         buttonLabel(L._("BACK TO GAME")),
-                        resumeAction,
-                        sfx: true));
+                        resumeAction));
                 scene = DialogFactory.CreateEscape(L._("MATCH PAUSED"), buttons, resumeAction);
                 return scene;
             } /* End of single-player case */
@@ -578,13 +575,11 @@ namespace Pressurizer
                     WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         buttonLabel(L._("SURRENDER")),
-                        Action_ExitMatch,
-                        sfx: true),
+                        Action_ExitMatch),
                     WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         buttonLabel(L._("BACK TO GAME")),
-                        escapeAction,
-                        sfx: true));
+                        escapeAction));
                 scene = DialogFactory.CreateEscape(L._("MATCH MENU"), buttons, escapeAction);
                 return scene;
             }
@@ -602,8 +597,7 @@ namespace Pressurizer
                 var pauseButton = WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         labelToDisplayOnPauseButton,
-                        Action_TogglePauseResume,
-                        sfx: true);
+                        Action_TogglePauseResume);
 
                 Scene buttons = Scene.Column(
                     AlignHorizontally.Center,
@@ -612,13 +606,11 @@ namespace Pressurizer
                     WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         buttonLabel(L._("END MATCH")),
-                        Action_ExitMatch,
-                        sfx: true),
+                        Action_ExitMatch),
                     WoodblockTheme.Button(
                         WoodblockTheme.MinorButtonBorder,
                         buttonLabel(L._("BACK TO GAME")),
-                        escapeAction,
-                        sfx: true));
+                        escapeAction));
                 scene = DialogFactory.CreateEscape(L._("MATCH MENU"), buttons, escapeAction);
                 return scene;
             }
@@ -773,7 +765,7 @@ namespace Pressurizer
             {
                 var letterbox = BuildCharacterIntro(storyIntros[i], 1f + i * 1.2f);
                 int expandBeyondLetterbox = storyIntros[i].Character.PushToEdge ? 20 : 0;
-                if (storyIntros[i].SideOfTheScreen == MissionType.ScreenSide.Left)
+                if (storyIntros[i].SideOfTheScreen == LeftOrRight.Left)
                     introAnim.SetHotspot(new HotspotID("HOTSPOT_CharacterLeft"), letterbox
                         .Translate(-GameGlobal.LogicalScreenRectangle.BottomLeft
                             + new Vector2(-expandBeyondLetterbox, 0)));
@@ -805,7 +797,7 @@ namespace Pressurizer
                 .Translate(intro.SpeechBubblePosition);
 
             Scene completeCharacter = Scene.Group(
-                (intro.SideOfTheScreen == MissionType.ScreenSide.Left)
+                (intro.SideOfTheScreen == LeftOrRight.Left)
                     ? intro.Character.Portrait.Scene.MoveBottomLeftTo(GameGlobal.LogicalScreenRectangle.BottomLeft)
                     : intro.Character.Portrait.Scene.Scale(-1f, 1f, false).MoveBottomRightTo(GameGlobal.LogicalScreenRectangle.BottomRight),
                 movingBubble);
@@ -816,7 +808,7 @@ namespace Pressurizer
                 return completeCharacter
                     .WithAlpha(Utility.Interp(0f, 1f, slideInTiming, InterpFuncs.EaseIn))
                     .Translate(Utility.Interp(
-                        new Vector2(intro.SideOfTheScreen == MissionType.ScreenSide.Left ? -500 : 500, 0),
+                        new Vector2(intro.SideOfTheScreen == LeftOrRight.Left ? -500 : 500, 0),
                         Vector2.Zero,
                         slideInTiming,
                         InterpFuncs.EaseIn));
@@ -1143,15 +1135,15 @@ namespace Pressurizer
                 10f,
                 WoodblockTheme.DeckButton(
                     deck,
-                    animated: false,
-                    highlight: !firstDeckSelected,
-                    onClickSelect: onClickSelectFirstDeckAction)
+                    alternateArt: false,
+                    clickable: !firstDeckSelected,
+                    onClick: onClickSelectFirstDeckAction)
                     .AddAt(RectRegion.Top, 4, firstDeckSelected ? selectedHighlight : Scene.Space(selectedHighlight.Bounds)),
                 WoodblockTheme.DeckButton(
                     secondDeck,
-                    animated: false,
-                    highlight: firstDeckSelected,
-                    onClickSelect: onClickSelectSecondDeckAction)
+                    alternateArt: false,
+                    clickable: firstDeckSelected,
+                    onClick: onClickSelectSecondDeckAction)
                     .AddAt(RectRegion.Top, 4, !firstDeckSelected ? selectedHighlight : Scene.Space(selectedHighlight.Bounds)));
             return DialogFactory.CreateGeneric(
                     L._("SELECT A DECK"),
