@@ -265,6 +265,11 @@ public static class GameConstants {
       new Vector2( 55, 31),
       new Vector2( 82, 31),
     } },
+    { 3, new Vector2[] {
+      new Vector2( 41, 31),
+      new Vector2( 68, 31),
+      new Vector2( 95, 31),
+    } },
     { 4, new Vector2[] {
       new Vector2( 28, 31),
       new Vector2( 55, 31),
