@@ -519,6 +519,16 @@ namespace Pressurizer
 					if (unlock.Num >= 0)
 						timeout += CardFadeInTime;
 				}
+				// The top card of each stack is the first one that can be taken; upgrade pages
+				// close with a tap anywhere instead.
+				if (!Settings.UpgradeMode)
+				{
+					foreach (var stack in Unlocks)
+					{
+						stack.Peek().IsEnabled = true;
+						stack.Peek().EnableChainCardPreviewer = true;
+					}
+				}
 				Compose();
 				Scene = Scene.Dynamic(() => composedScene);
 			}
