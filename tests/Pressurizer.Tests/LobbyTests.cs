@@ -16,6 +16,9 @@ namespace Pressurizer.Tests
 			// Theory data is gathered before any test runs, and the catalogues load sounds.
 			if (Global.Platform == null)
 				Global.Platform = new UnityPlatform(new UnityEngine.AudioSource(), new UnityEngine.AudioSource());
+			// Whether a campaign is unlocked is read from the local player's profile.
+			if (GameGlobal.CurrentProfile == null)
+				GameGlobal.CurrentProfile = new Profile();
 			// The same start as FirstProgramState's, skipped where another test has done it.
 			if (Archetypes.GetByType<MissionType>().Length == 0)
 			{
