@@ -94,7 +94,7 @@ namespace Pressurizer
 						runTime = 0;
 						break;
 					case NotificationState.Idle:
-						// Only Gameplay notices leave by themselves; Pending notices stay Idle
+						// Only Played notices leave by themselves; Pending notices stay Idle
 						// until RemovePending or Leave is called.
 						if (Type == NotificationAnimationType.Played && runTime >= HoldTime)
 							Leave();
