@@ -21,6 +21,9 @@ namespace Game
             // The crash handler writes its report under the platform's save path, so the platform
             // comes first.
             Global.Platform = new UnityPlatform(GameGlobal.SoundEffectSource, GameGlobal.MusicSource);
+            // Menus ride inside animations (the title menu in its transition's hotspot), so
+            // animation scenes pass input through to them.
+            Global.EnableInteractiveAnimationScenes = true;
             new CrashHandler();
             GameGlobal.Settings = GameSettings.Load();
             GameGlobal.SoundController = new SoundController(GameGlobal.SoundEffectSource);
@@ -32,6 +35,7 @@ namespace Game
             GameGlobal.IsControlKeyDown = Input.GetKey(KeyCode.LeftControl) || Input.GetKey(KeyCode.RightControl);
             GameGlobal.IsAltKeyDown = Input.GetKey(KeyCode.LeftAlt) || Input.GetKey(KeyCode.RightAlt);
             GameGlobal.IsF10Down = Input.GetKey(KeyCode.F10);
+            GameGlobal.MusicController.Update();
             programLoop.RunFrame();
         }
     }

@@ -75,6 +75,8 @@ namespace Pressurizer
                             WoodblockTheme.MajorButton(L._("STORY", null), new Vector2(330, 70), OnViewStory),
                                 Scene.Space(1, 20),
                             WoodblockTheme.MajorButton(L._("OPTIONS", null), new Vector2(330, 70), OnChangeOptions),
+                                Scene.Space(1, 20),
+                            WoodblockTheme.MajorButton(L._("EXIT", null), new Vector2(330, 70), OnExit),
                                 Scene.Space(1, 30),
                             BigLine))).Center();
 
