@@ -27,9 +27,6 @@ namespace Game
             new CrashHandler();
             GameGlobal.Settings = GameSettings.Load();
             GameGlobal.SoundController = new SoundController(GameGlobal.SoundEffectSource);
-            // The menus and the battlefield ride inside animations, so events and hit tests must
-            // follow the animations' transforms.
-            Global.EnableInteractiveAnimationScenes = true;
             programLoop = new ProgramLoop(new FirstProgramState());
         }
 
