@@ -260,7 +260,7 @@ namespace Pressurizer.Tests
 
 		/// <summary>
 		/// Runs the program from its start through the player stand-in, past the logo to the title
-		/// menu (PLAY, PROFILES, STORY and OPTIONS down its right half), then the commands. The
+		/// menu (PLAY, PROFILES, STORY, OPTIONS and EXIT down its right half), then the commands. The
 		/// player runs in a process of its own, as the start's one-time set-up can run once per
 		/// process. A logged error would leave a crash report under the save path.
 		/// </summary>
@@ -288,7 +288,7 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void Job2_ProfilesAreStartedSwitchedAndDeletedUnderTheSavePath()
 		{
-			Play("click 960 443", "wait 3",
+			Play("click 960 378", "wait 3",
 				// NEW on the second slot makes it current; DELETE on the first asks first.
 				"click 1075 315", "wait 1",
 				"click 1077 205", "wait 1",
@@ -303,7 +303,7 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void Job3_OptionsAreSavedToTheConfig()
 		{
-			Play("click 960 698", "wait 3",
+			Play("click 960 633", "wait 3",
 				"click 855 238",
 				"down 872 374", "up 872 374",
 				"click 960 722", "wait 2");
@@ -317,14 +317,14 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void Job4_StoryPlaysAChapterComicAndTheCredits()
 		{
-			Play("click 960 571", "wait 3",
+			Play("click 960 506", "wait 3",
 				// The first chapter's comic: two panels, a page turn, then back to the chapters.
 				"click 1030 414", "wait 2",
 				"key Space", "wait 1", "key Space", "wait 1", "key Space", "wait 1", "key Space", "wait 2",
 				"click 770 727", "wait 3",
 				// With the campaign beaten (the debug build's button) the list ends with Credits.
-				"click 494 583", "wait 1",
-				"click 960 571", "wait 3",
+				"click 494 620", "wait 1",
+				"click 960 506", "wait 3",
 				"click 1192 670", "wait 5",
 				"click 280 628", "move 423 200", "click 423 200", "wait 1",
 				// The credits menu's music slider turned down, then EXIT CREDITS, which restores it.
