@@ -10,46 +10,38 @@ namespace Pressurizer.Tests
 	public class CrashTests : SavePathTest
 	{
 		[Fact]
-		public void TheFirstLoggedErrorBecomesAServedReportAndQuits()
+		public void AnErrorTheGameLogsBecomesOneServedReportAndEndsThePlayer()
 		{
-			File.WriteAllText(Path.Combine(Global.Platform.ExternalSavePath, "config.txt"), "MusicVolume=0.5\n");
-			var output = new StringWriter();
-			TextWriter oldOutput = Console.Out;
-			Console.SetOut(output);
-			try
-			{
-				new CrashHandler();
-				UnityEngine.Debug.Log("plain");
-				Global.LogWarning("warned");
-				Assert.False(Directory.Exists(Path.Combine(SavePath, "crash")));
-				Assert.True(Application.isPlaying);
+			string crashFolder = Path.Combine(SavePath, "crash");
+			new CrashHandler();
+			UnityEngine.Debug.Log("plain");
+			Global.LogWarning("warned");
+			Application.RegisterLogCallback(null);
+			Assert.False(Directory.Exists(crashFolder));
 
-				Assert.Throws<GameplayException>(() => Verify.Require(false, "the deck went missing"));
-				Application.WaitForBrowser(TimeSpan.FromSeconds(10));
+			// A saved deck holds a card no catalogue has. Loading the profile at the start fails a
+			// Verify, which logs an error and throws; the exception leaving the frame is a second error.
+			PersistenceTests.LoadCatalogues();
+			Profile profile = Profile.GetOrCreate();
+			long deckID = profile.Slot.CreateDeck();
+			profile.Slot.UpdateDeck(deckID, new Deck { Name = "Lost", Cards = { new CardType { ContentID = new ContentID(Archetype.Card, 60000) } } });
+			profile.Save();
 
-				string page = File.ReadAllText(Path.Combine(SavePath, "crash-report.htm"));
-				byte[] zip = File.ReadAllBytes(Path.Combine(SavePath, "crash-report.zip"));
-				Assert.Contains("Invalid game state: the deck went missing", page);
-				Assert.Contains("value='" + Convert.ToBase64String(zip) + "'", page);
-				using (ZipFile archive = ZipFile.Read(new MemoryStream(zip)))
-				{
-					Assert.Contains(archive.Entries, entry => entry.FileName.EndsWith(".zicrash"));
-					Assert.Contains(archive.Entries, entry => entry.FileName == "config.txt");
-				}
-				Assert.Contains("Browser: http://localhost:9876/ answered " + System.Text.Encoding.UTF8.GetByteCount(page) + " bytes", output.ToString());
-				Assert.False(Application.isPlaying);
+			string output = StartTests.RunPlayer(SavePath, new[] { "wait 10", "shot after.png" });
 
-				// A second error quits again but makes no second report.
-				UnityEngine.Debug.LogError("again");
-				Assert.Single(Directory.GetFiles(Path.Combine(SavePath, "crash")));
-				Assert.Equal(page, File.ReadAllText(Path.Combine(SavePath, "crash-report.htm")));
-				Assert.Equal(1, output.ToString().Split("OpenURL").Length - 1);
-			}
-			finally
-			{
-				Application.RegisterLogCallback(null);
-				Console.SetOut(oldOutput);
-			}
+			string page = File.ReadAllText(Path.Combine(SavePath, "crash-report.htm"));
+			byte[] zip = File.ReadAllBytes(Path.Combine(SavePath, "crash-report.zip"));
+			Assert.Contains("Missing Maybe value: no CardType registered as", page);
+			Assert.Contains("value='" + Convert.ToBase64String(zip) + "'", page);
+			using (ZipFile archive = ZipFile.Read(new MemoryStream(zip)))
+				Assert.Contains(archive.Entries, entry => entry.FileName == "profile/1/save.zidata");
+			Assert.Contains("Browser: http://localhost:9876/ answered " + System.Text.Encoding.UTF8.GetByteCount(page) + " bytes", output);
+
+			// The second error quits without a second report, and the player ends there.
+			StartTests.AssertInOrder(output, "OpenURL: http://localhost:9876/", "Exception: ");
+			Assert.Single(output.Split('\n'), line => line.StartsWith("OpenURL"));
+			Assert.Single(Directory.GetFiles(crashFolder));
+			Assert.False(File.Exists(Path.Combine(SavePath, "after.png")));
 		}
 	}
 }

@@ -2,7 +2,8 @@ using System.IO;
 
 using Impeller.Loading;
 using ProtoBuf;
-using UnityEngine;
+using ProtoBuf.Meta;
+using AudioSource = UnityEngine.AudioSource;
 
 namespace Pressurizer.Tests
 {
@@ -38,7 +39,7 @@ namespace Pressurizer.Tests
 	}
 
 	[Collection("Save path")]
-	public partial class PersistenceTests : SavePathTest
+	public class PersistenceTests : SavePathTest
 	{
 		sealed class RecordingLogger : ILogger
 		{
@@ -145,6 +146,142 @@ namespace Pressurizer.Tests
 			public int Version { get; set; }
 			public void UpdateTo(int newVersion) { }
 			public bool PostLoad() { return false; }
+		}
+
+		[Fact]
+		public void ProfileSurvivesARestartMovesALegacyFileAndDropsCardsItCannotHold()
+		{
+			LoadCatalogues();
+			string file = Path.Combine(SavePath, "profile", "1", "save.zidata");
+
+			Profile created = Profile.GetOrCreate();
+			Assert.True(File.Exists(file));
+			Assert.NotEqual(0, created.UniqueID);
+			created.SetCurrentSlot(2);
+			Profile.ProfileSlot slot = created.Slot;
+			MissionType mission = CampaignTypes.Main.Missions.First(m => m.GetCardsUnlockedByUnlockEvent(CardUnlockEvent.BeatMission).Any());
+			slot.UnlockCards(mission, CardUnlockEvent.BeatMission);
+			CardType card = mission.GetCardsUnlockedByUnlockEvent(CardUnlockEvent.BeatMission).First();
+			int allowed = slot.GetUnlockedCards()[card];
+			CardType locked = Archetypes.GetByType<CardType>().First(c => !slot.GetUnlockedCards().ContainsKey(c));
+			long deckID = slot.CreateDeck();
+			slot.UpdateDeck(deckID, new Deck { Name = "Mine", Cards = Enumerable.Repeat(card, allowed + 1).Append(locked).ToList() });
+			slot.SelectedDeck = deckID;
+			created.Save();
+
+			// The old layout kept the profile one folder up, named by the player ID.
+			File.Move(file, Path.Combine(SavePath, "profile", "1.zidata"));
+
+			Profile loaded = Profile.GetOrCreate();
+			Assert.True(File.Exists(file));
+			Assert.Equal(created.UniqueID, loaded.UniqueID);
+			Assert.Equal(new[] { 2 }, loaded.Slots.Where(s => s.Value.HasValue).Select(s => s.Key));
+			Assert.Equal(2, loaded.Slot.SlotID);
+			Assert.Equal(slot.UniqueID, loaded.Slot.UniqueID);
+			Assert.Equal(new[] { mission }, loaded.Slot.GetBeatenMissions());
+			Deck deck = loaded.Slot.GetSelectedDeck().Value;
+			Assert.Equal("Mine", deck.Name);
+			Assert.Equal(Enumerable.Repeat(card, allowed), deck.Cards);
+		}
+
+		[Fact]
+		public void DecksAreValidatedBySizeFactionsCopiesAndOwnership()
+		{
+			LoadCatalogues();
+			CardType[] owned = CampaignTypes.Main.GetAllCardsUnlockedByCampaign().ToArray();
+			CardFaction[] factions = owned.Where(c => c.Faction != CardFaction.None).GroupBy(c => c.Faction)
+				.OrderByDescending(g => g.Count()).Select(g => g.Key).Take(3).ToArray();
+			CardType[] ofFirstFaction = owned.Where(c => c.Faction == factions[0]).Take(5).ToArray();
+			Func<IEnumerable<CardType>, DeckValidationStatus> validate = cards => new Deck { Cards = cards.ToList() }.Validate(SteamID.CurrentPlayer);
+
+			List<CardType> valid = ofFirstFaction.SelectMany(c => Enumerable.Repeat(c, 4)).ToList();
+			Assert.Equal(DeckValidationStatus.Valid, validate(valid));
+			Assert.Equal(DeckValidationStatus.TooFewCards, validate(valid.Skip(1)));
+			Assert.Equal(DeckValidationStatus.TooManyCards, validate(valid.Append(valid[0])));
+			Assert.Equal(DeckValidationStatus.TooManyFactions,
+			             validate(valid.Skip(2).Append(owned.First(c => c.Faction == factions[1])).Append(owned.First(c => c.Faction == factions[2]))));
+			Assert.Equal(DeckValidationStatus.OtherViolation, validate(valid.Take(19).Append(valid[0])));
+
+			CardType unowned = CampaignTypes.DLC1.GetAllCardsUnlockedByCampaign()
+				.First(c => c.Faction == factions[0] && !Archetypes.GetByType<CampaignType>().Where(x => x.IsOwned()).Any(x => x.GetAllCardsUnlockedByCampaign().Contains(c))
+				            && !QuickSkirmishUnlocks.CardsAndIDs.Any(x => x.Card == c || x.Card.GetUpgradeDescendants().Contains(c)));
+			Assert.Equal(DeckValidationStatus.OtherViolation, validate(valid.Skip(1).Append(unowned)));
+		}
+
+		[Fact]
+		public void SettingsSurviveARestartAndDamagedValuesFallBackToDefaults()
+		{
+			GameSettings defaults = GameSettings.Load();
+			Assert.Equal(0.6f, defaults.MusicVolume);
+			Assert.True(File.Exists(Path.Combine(SavePath, "config.txt")));
+
+			defaults.MusicVolume = 0.25f;
+			defaults.SoundVolume = 0.5f;
+			defaults.EnableCameraShake = false;
+			defaults.Save();
+			Assert.Equal(0.25f, GameGlobal.MusicPlayer.MasterVolume);
+			Assert.Equal(0.5f, Global.Platform.SoundVolume);
+
+			GameSettings loaded = GameSettings.Load();
+			Assert.Equal(0.25f, loaded.MusicVolume);
+			Assert.Equal(0.5f, loaded.SoundVolume);
+			Assert.False(loaded.EnableCameraShake);
+
+			File.WriteAllText(GameSettings.Filename, "\u0001\u0002\nMusicVolume=loud\nEnableScreenFlash\nEnableCameraShake=False\n");
+			GameSettings damaged = GameSettings.Load();
+			Assert.Equal(0.6f, damaged.MusicVolume);
+			Assert.Equal(1f, damaged.SoundVolume);
+			Assert.True(damaged.EnableScreenFlash);
+			Assert.False(damaged.EnableCameraShake);
+			Assert.Equal(0.6f, GameGlobal.MusicPlayer.MasterVolume);
+			Assert.Equal(damaged.SaveToString(), File.ReadAllText(GameSettings.Filename));
+		}
+
+		/// <summary>
+		/// The catalogues and serializer surrogates as FirstProgramState sets them up, once per
+		/// process.
+		/// </summary>
+		internal static void LoadCatalogues()
+		{
+			if (Archetypes.GetByType<MissionType>().Length == 0)
+			{
+				CardTypes.Load();
+				MissionTypes.Load();
+				StoryTypes.Load();
+				CampaignTypes.Load();
+				AuraTypes.Load();
+				TrapTypes.Load();
+				AchievementTypes.Load();
+				UnlockChallengeTypes.Load();
+			}
+			if (!RuntimeTypeModel.Default.IsDefined(typeof(MissionType)))
+			{
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CardType, ArchetypeSurrogate<CardType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CampaignType, ArchetypeSurrogate<CampaignType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<AuraType, ArchetypeSurrogate<AuraType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<MissionType, ArchetypeSurrogate<MissionType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<TrapType, ArchetypeSurrogate<TrapType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<AchievementType, ArchetypeSurrogate<AchievementType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<UnlockChallengeType, ArchetypeSurrogate<UnlockChallengeType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<StoryType, ArchetypeSurrogate<StoryType>>();
+				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<SteamID, SteamIDSurrogate>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<string>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<int>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<long>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Index2>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Vector2>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardInstance>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<MissionType>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<StoryType>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<TeamChoice>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<TrapState>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardType>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Deck>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardSortOrder>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Profile.ProfileSlot>();
+				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<SteamID>();
+				ImpellerSerializationContext.AddUnion2SurrogateToTypeModel<long, Index2>();
+			}
 		}
 	}
 }
