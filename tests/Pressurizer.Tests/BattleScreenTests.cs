@@ -45,7 +45,7 @@ namespace Pressurizer.Tests
 				Assert.False(File.Exists(Path.Combine(folder, "crash-report.htm")));
 
 				// The next start finds the mission beaten in the saved profile.
-				var again = StartTests.RunPlayer(folder, new[] { "wait 10", "click 960 175", "wait 3" });
+				var again = StartTests.RunPlayer(folder, new[] { "wait 10", "click 960 235", "wait 3" });
 				Assert.Contains("SetPlayerMissionsBeaten(SteamID(1), missionCount=1)", again);
 			}
 			finally
@@ -62,14 +62,14 @@ namespace Pressurizer.Tests
 			{
 				var output = StartTests.RunPlayer(folder, new[]
 				{
-					"wait 10", "click 960 175", "wait 3", "click 190 700", "wait 1.5",
+					"wait 10", "click 960 235", "wait 3", "click 190 700", "wait 1.5",
 					// Two clicks page through the comic; one of the next skips the intro.
 					"click 1100 400", "wait 1", "click 1100 400", "wait 1", "click 1100 400", "wait 1",
 					"click 1100 400", "wait 1", "click 1100 400", "wait 2",
 					// Paused for a minute: no turn ends meanwhile.
 					"key Escape", "wait 1", "shot paused.png", "wait 60",
 					// END MATCH, then CONTINUE under the match report.
-					"click 640 293", "wait 3", "shot report.png", "click 640 435", "wait 3",
+					"click 640 271", "wait 3", "shot report.png", "click 640 362", "wait 3",
 				});
 
 				StartTests.AssertInOrder(output,

@@ -170,11 +170,11 @@ namespace Pressurizer.Tests
 			var options = new OptionsWidget(() => back = true).Scene.MoveTopLeftTo(0, 0);
 			Frame(options);
 
-			Click(options, 165, 246);
+			Click(options, 165, 174);
 			// The slider takes the value where it is pressed and saves it on release.
-			Click(options, 145 + 37, 438);
+			Click(options, 145 + 37, 355);
 			Assert.Equal(0f, GameGlobal.MusicPlayer.MasterVolume);
-			Click(options, 270, 730);
+			Click(options, 270, 670);
 
 			Assert.True(back);
 			var saved = File.ReadAllText(GameSettings.Filename);
@@ -211,15 +211,15 @@ namespace Pressurizer.Tests
 			int owned = slot.GetUnlockedCards()[firstCard];
 			for (int i = 0; i <= owned; i++)
 				swipe(20);
-			Click(scene, 245, 737);
+			Click(scene, 250, 705);
 			// The deck is short of cards, so saving asks first.
-			Click(scene, 640, 513);
+			Click(scene, 640, 490);
 			Assert.Equal(Enumerable.Repeat(firstCard, owned), saved.Last().Cards);
 
 			for (int i = 0; i <= owned; i++)
 				swipe(-20);
-			Click(scene, 245, 737);
-			Click(scene, 640, 513);
+			Click(scene, 250, 705);
+			Click(scene, 640, 490);
 			Assert.Empty(saved.Last().Cards);
 			Assert.True(exited);
 		}
@@ -247,9 +247,9 @@ namespace Pressurizer.Tests
 			Input.ReleaseKey(KeyCode.Return);
 			Frame(scene);
 			Click(scene, 762 + 434, 248);
-			Click(scene, 640, 490);
+			Click(scene, 640, 459);
 			// A new deck is named by the generator and stored when the editor hands it back.
-			Click(scene, 190, 605);
+			Click(scene, 190, 580);
 
 			var decks = Profile.GetOrCreate().Slot.GetDecks().OrderBy(deck => deck.Item1).Select(deck => deck.Item2).ToArray();
 			Assert.Equal(2, decks.Length);
@@ -288,12 +288,12 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void Job2_ProfilesAreStartedSwitchedAndDeletedUnderTheSavePath()
 		{
-			Play("click 960 378", "wait 3",
+			Play("click 960 390", "wait 3",
 				// NEW on the second slot makes it current; DELETE on the first asks first.
-				"click 1075 315", "wait 1",
-				"click 1077 205", "wait 1",
-				"click 640 490", "wait 1",
-				"click 960 722", "wait 2");
+				"click 1075 285", "wait 1",
+				"click 1077 175", "wait 1",
+				"click 640 468", "wait 1",
+				"click 960 692", "wait 2");
 
 			var saved = Profile.GetOrCreate();
 			Assert.Equal(new[] { 1 }, saved.Slots.Where(slot => slot.Value.HasValue).Select(slot => slot.Key));
@@ -303,10 +303,10 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void Job3_OptionsAreSavedToTheConfig()
 		{
-			Play("click 960 633", "wait 3",
-				"click 855 238",
-				"down 872 374", "up 872 374",
-				"click 960 722", "wait 2");
+			Play("click 960 585", "wait 3",
+				"click 855 196",
+				"down 872 321", "up 872 321",
+				"click 960 692", "wait 2");
 
 			var saved = GameSettings.Load();
 			Assert.Equal(0f, saved.SoundVolume);
@@ -317,21 +317,21 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void Job4_StoryPlaysAChapterComicAndTheCredits()
 		{
-			Play("click 960 506", "wait 3",
+			Play("click 960 487", "wait 3",
 				// The first chapter's comic: two panels, a page turn, then back to the chapters.
-				"click 1030 414", "wait 2",
+				"click 1025 386", "wait 2",
 				"key Space", "wait 1", "key Space", "wait 1", "key Space", "wait 1", "key Space", "wait 2",
-				"click 770 727", "wait 3",
+				"click 770 692", "wait 3",
 				// With the campaign beaten (the debug build's button) the list ends with Credits.
-				"click 494 620", "wait 1",
-				"click 960 506", "wait 3",
-				"click 1192 670", "wait 5",
+				"click 494 583", "wait 1",
+				"click 960 487", "wait 3",
+				"click 1165 613", "wait 5",
 				"click 280 628", "move 423 200", "click 423 200", "wait 1",
 				// The credits menu's music slider turned down, then EXIT CREDITS, which restores it.
 				"key Escape", "wait 1",
-				"down 610 242", "up 610 242",
-				"click 640 294", "wait 2",
-				"click 770 727", "wait 3");
+				"down 610 220", "up 610 220",
+				"click 640 271", "wait 2",
+				"click 770 692", "wait 3");
 
 			var saved = Profile.GetOrCreate().Slot;
 			Assert.Contains(StoryTypes.Chapter0Pre, saved.GetStoriesSeen());

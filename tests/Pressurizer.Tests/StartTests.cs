@@ -61,7 +61,7 @@ namespace Pressurizer.Tests
 			try
 			{
 				// The logo plays out, the title menu slides in; EXIT is the last of its five buttons.
-				var output = RunPlayer(folder, new[] { "wait 10", "shot title.png", "click 960 740", "wait 1", "shot after.png" });
+				var output = RunPlayer(folder, new[] { "wait 10", "shot title.png", "click 960 683", "wait 1", "shot after.png" });
 
 				AssertInOrder(output, "Program state: FirstProgramState", "Game startup complete", "Program state: TitleState", "Application.Quit");
 				Assert.True(File.Exists(Path.Combine(folder, "title.png")));
