@@ -2,18 +2,22 @@ namespace Pressurizer {
 	public static partial class Sprites {
 		public static partial class Effects {
 			/// <summary>
-			/// Static readonly fields are set only by a static initializer or static constructor;
-			/// callers must not assume one is non-null unless it is assigned.
+			/// The artillery marker is the trap animation of that name. The art of the other effects
+			/// is not in the data, so each is a blank placeholder that plays for the default second.
 			/// </summary>
-			public static readonly Impeller.ZIAnimType ArtilleryMarker;
-			public static readonly Impeller.ZIAnimType RalrizoFlyby;
-			public static readonly Impeller.ZIAnimType FactoryFortExplode;
-			public static readonly Impeller.ZIAnimType FortPhantomBoss;
-			public static readonly Impeller.ZIAnimType GatlingGunShells;
-			public static readonly Impeller.ZIAnimType GliderDeploy;
-			public static readonly Impeller.ZIAnimType Lightning;
-			public static readonly Impeller.ZIAnimType Ping;
+			public static readonly Impeller.ZIAnimType ArtilleryMarker = Animations.Traps.ArtilleryMarker;
+			public static readonly Impeller.ZIAnimType RalrizoFlyby = Blank();
+			public static readonly Impeller.ZIAnimType FactoryFortExplode = Blank();
+			public static readonly Impeller.ZIAnimType FortPhantomBoss = Blank();
+			public static readonly Impeller.ZIAnimType GatlingGunShells = Blank();
+			public static readonly Impeller.ZIAnimType GliderDeploy = Blank();
+			public static readonly Impeller.ZIAnimType Lightning = Blank();
+			public static readonly Impeller.ZIAnimType Ping = Blank();
 			public static readonly Impeller.ZIAnimType PlantationHouse;
+
+			private static Impeller.ZIAnimType Blank() {
+				return new Impeller.ZIAnimType(new Impeller.AnimRef<Impeller.IAnimationPartType>[0], new System.Collections.Generic.Dictionary<Impeller.AnimationVariant, Impeller.TimeRange>());
+			}
 		}
 	}
 }
