@@ -3,7 +3,7 @@ namespace Pressurizer {
 		public static partial class Effects {
 			/// <summary>
 			/// The artillery marker is the trap animation of that name. The art of the other effects
-			/// is not in the data, so each is a blank placeholder that plays for the default second.
+			/// is not in the data, so each is a blank placeholder: one empty frame for the default second.
 			/// </summary>
 			public static readonly Impeller.ZIAnimType ArtilleryMarker = Animations.Traps.ArtilleryMarker;
 			public static readonly Impeller.ZIAnimType RalrizoFlyby = Blank();
@@ -13,10 +13,11 @@ namespace Pressurizer {
 			public static readonly Impeller.ZIAnimType GliderDeploy = Blank();
 			public static readonly Impeller.ZIAnimType Lightning = Blank();
 			public static readonly Impeller.ZIAnimType Ping = Blank();
-			public static readonly Impeller.ZIAnimType PlantationHouse;
+			public static readonly Impeller.ZIAnimType PlantationHouse = Blank();
 
 			private static Impeller.ZIAnimType Blank() {
-				return new Impeller.ZIAnimType(new Impeller.AnimRef<Impeller.IAnimationPartType>[0], new System.Collections.Generic.Dictionary<Impeller.AnimationVariant, Impeller.TimeRange>());
+				var blank = new Impeller.SpriteAnimationType("blank") { Frames = { { 1, Impeller.Scene.Empty } } };
+				return new Impeller.ZIAnimType(new[] { new Impeller.AnimRef<Impeller.IAnimationPartType>(Impeller.Maybe.Nothing, blank) }, new System.Collections.Generic.Dictionary<Impeller.AnimationVariant, Impeller.TimeRange>());
 			}
 		}
 	}
