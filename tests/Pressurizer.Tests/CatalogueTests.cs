@@ -1,6 +1,5 @@
 using System.IO;
 using System.Reflection;
-using System.Text.RegularExpressions;
 
 namespace Pressurizer.Tests
 {
@@ -37,23 +36,6 @@ namespace Pressurizer.Tests
 				TrapTypes.Load();
 				AchievementTypes.Load();
 				UnlockChallengeTypes.Load();
-			}
-		}
-
-		[Fact]
-		public void TheStartsOneTimeInitializationLogsNoFault()
-		{
-			var folder = StartTests.NewFolder();
-			try
-			{
-				var output = StartTests.RunPlayer(folder, new[] { "wait 3" });
-
-				StartTests.AssertInOrder(output, "OneTimeInitialization complete", "Program state: TitleState");
-				Assert.DoesNotMatch(new Regex("^(Warning|Error|Assert|Exception):", RegexOptions.Multiline), output);
-			}
-			finally
-			{
-				Directory.Delete(folder, true);
 			}
 		}
 

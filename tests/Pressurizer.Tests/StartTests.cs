@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace Pressurizer.Tests
 {
@@ -64,6 +65,8 @@ namespace Pressurizer.Tests
 				var output = RunPlayer(folder, new[] { "wait 10", "shot title.png", "click 960 683", "wait 1", "shot after.png" });
 
 				AssertInOrder(output, "Program state: FirstProgramState", "Game startup complete", "Program state: TitleState", "Application.Quit");
+				// The one-time initialization and the title log no fault.
+				Assert.DoesNotMatch(new Regex("^(Warning|Error|Assert|Exception):", RegexOptions.Multiline), output);
 				Assert.True(File.Exists(Path.Combine(folder, "title.png")));
 				// The player stops once the game quits, so nothing after the click runs.
 				Assert.False(File.Exists(Path.Combine(folder, "after.png")));
