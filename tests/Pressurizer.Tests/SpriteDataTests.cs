@@ -12,6 +12,18 @@ namespace Pressurizer.Tests
 	public class SpriteDataTests
 	{
 		[Fact]
+		public void AWalkCycleFromTheDataStepsThroughItsFramesAtItsFrameTimeAndEnds()
+		{
+			// The light chassis' walk: 23 frames at 24 a second, run once.
+			var frames = Sprites.Animations.Chassis.LightMarcheur.Walk.Frames;
+			var walk = Sprites.Animations.Chassis.LightMarcheur.Walk.Animation.Create();
+			for (int i = 0; i < frames.Length; i++)
+				Assert.Same(frames[i], walk.GetAt((i + 0.5f) / 24f));
+			Assert.Equal(AnimationStatus.Playing, walk.GetStatus((frames.Length - 0.5f) / 24f));
+			Assert.Equal(AnimationStatus.Done, walk.GetStatus((frames.Length + 0.5f) / 24f));
+		}
+
+		[Fact]
 		public void EveryTextureLiesInItsSheetAndEveryAnimationHasFrames()
 		{
 			var faults = new List<string>();
