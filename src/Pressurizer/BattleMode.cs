@@ -730,7 +730,9 @@ namespace Pressurizer
                             playerUI.ToggleIndexedCard((int)evt.Key - (int)Key.Number1);
                         }
                         break;
-                    }})
+                    }}),
+                Scene.EventHandler<KeyPressEvent>(chatOverlayWidget.OnKeyPress),
+                Scene.EventHandler<KeyDownRepeatingEvent>(chatOverlayWidget.OnKeyDownRepeating)
                 ); // End of nested scenes
         } // End of BuildKeyHandler
 

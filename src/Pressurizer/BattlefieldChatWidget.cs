@@ -113,6 +113,17 @@ namespace Pressurizer
 	    {
 	        foreach (MessageTracker message in activeMessageQueue)
 	            yield return message.MessageScene.Translate(0, (float)Math.Floor(message.Offset)).WithAlpha(message.Alpha);
+
+	        // While open, the recent history and the input line after its prompt sit at the foot of
+	        // the battlefield, above the hand.
+	        if (IsOpen)
+	        {
+	            Scene inputLine = Scene.Row(AlignVertically.Top, 6, currentChatTarget == ChatTarget.All ? AllPrompt : TeamPrompt, textBuilder.GetSceneWithCursor());
+	            Scene lines = Scene.Column(AlignHorizontally.Left, 0, messageHistory.Concat(new[] { inputLine }));
+	            yield return Scene.RectangleFilled(620, lines.Bounds.Height + 10, Color4.Black.WithAlpha(BackgroundAlpha))
+	                .AddAt(RectRegion.Left | RectRegion.InsideVert | RectRegion.InsideHoriz, 10, lines)
+	                .MoveBottomLeftTo(new Vector2(0, GameConstants.BattlefieldVisibleArea.Bottom));
+	        }
 	    }
 
 	    public Scene GetBattlefieldScene()

@@ -157,6 +157,7 @@ namespace Pressurizer
 
 	    private void Handle_ReceiveChatMessage(LobbyClientMessage.ReceiveChatMessage message)
 	    {
+	        AddMessage(new Message(message.Sender.Apply(sender => sender.ToString()), message.Message, message.Target));
 	    }
 
 	    private void Handle_StartGame(LobbyClientMessage.StartGame message)
