@@ -15,6 +15,7 @@ namespace Pressurizer
 		private bool localPlayerIsHost;
 		
 		private LobbyWidget view;
+		private readonly BattlefieldChatWidget chatWidget;
 		private DialogManagerWidget dialogManager;
 		private LogicalResolution logicalResolution;
 		
@@ -39,6 +40,7 @@ namespace Pressurizer
 				new VoiceChatSupport(partyState, () => true));
 
 			view = new LobbyWidget(this, this.partyState, !connecting, comingFromScene, fadeOutComingFromScene, dialogManager);
+			chatWidget = new BattlefieldChatWidget(this.partyState, Action_OnSendChatMessage, ChatTarget.All);
 			// With an unlock report, the player is marked as viewing cards, so other members see
 			// them as busy until the view reports otherwise.
 			Send_Business(cardUnlockReport.HasValue ? PlayerBusyStatus.ViewingCards : PlayerBusyStatus.NotBusy);
@@ -56,6 +58,7 @@ namespace Pressurizer
 			var elapsedSecondsFloat = (float) elapsedSeconds;
 
 			view.Update(elapsedSeconds);
+			chatWidget.Update(elapsedSecondsFloat);
 			serverProxy.Update(elapsedSeconds, this, partyState);
 			
 			bool keepGoing = true;
@@ -96,7 +99,18 @@ namespace Pressurizer
 			this.logicalResolution = logicalResolution;
 			using (new DisposableStopwatch("LobbyMode UI Construction"))
 			{
-				dialogManager.SetInnerUI(logicalResolution, view.Scene);
+				// Enter opens the chat over the map; while it is open, keys go to it, not the lobby.
+				dialogManager.SetInnerUI(logicalResolution, Scene.Group(
+					view.Scene.WithEventFilter(evt => !chatWidget.IsOpen || !(evt is KeyDownEvent)),
+					Scene.EventHandler<KeyDownEvent>(evt => {
+						if (evt.Key == Key.Enter && !chatWidget.IsOpen)
+							chatWidget.Open();
+						else if (evt.Key == Key.Escape)
+							chatWidget.Close();
+					}),
+					Scene.EventHandler<KeyPressEvent>(chatWidget.OnKeyPress),
+					Scene.EventHandler<KeyDownRepeatingEvent>(chatWidget.OnKeyDownRepeating),
+					Scene.Dynamic(() => chatWidget.GetBattlefieldScene()).Translate(380, 0, 0)));
 			}
 			return dialogManager.Scene;
 		}
