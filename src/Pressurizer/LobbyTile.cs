@@ -144,13 +144,17 @@ public class LobbyTile : IWidget {
     if (flyoutState == TileFlyoutState.Collapsed && IsMouseOver(evt.Position)) {
       FlyoutState = TileFlyoutState.Shown;
     }
-    else if(flyoutState == TileFlyoutState.Shown && !IsMouseOver(evt.Position)) {
+    else if(flyoutState == TileFlyoutState.Shown && !IsMouseOver(evt.Position) && !mouseIsOverFlyout) {
       FlyoutState = TileFlyoutState.Collapsed;
     }
   }
 
   void OnFlyoutMouseMotion(MouseMotionEvent evt) {
     if (ForceFlyout) return;
+
+    // Handled before the tile's own motion handler, so the flyout stays out while the mouse is
+    // over it.
+    mouseIsOverFlyout = FlyoutBounds.Contains(evt.Position);
   }
 
   void OnMouseDown(MouseDownEvent evt) {
@@ -175,6 +179,7 @@ public class LobbyTile : IWidget {
 
   TileFlyoutState flyoutState;
   bool forceFlyout = false;
+  bool mouseIsOverFlyout = false;
   float flyoutExpandTime = 2.0f; // initial value > ExpandContractTime
 }
 }
