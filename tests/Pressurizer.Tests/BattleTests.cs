@@ -1,5 +1,4 @@
 using System.Reflection;
-using UnityEngine;
 
 namespace Pressurizer.Tests
 {
@@ -13,21 +12,7 @@ namespace Pressurizer.Tests
 
 		static BattleTests()
 		{
-			// The same start as GameStart's and FirstProgramState's, skipped where another test has
-			// done it.
-			if (Impeller.Global.Platform == null)
-				Impeller.Global.Platform = new UnityPlatform(new AudioSource(), new AudioSource());
-			if (Archetypes.GetByType<MissionType>().Length == 0)
-			{
-				CardTypes.Load();
-				MissionTypes.Load();
-				StoryTypes.Load();
-				CampaignTypes.Load();
-				AuraTypes.Load();
-				TrapTypes.Load();
-				AchievementTypes.Load();
-				UnlockChallengeTypes.Load();
-			}
+			PersistenceTests.LoadCatalogues();
 		}
 
 		/// <summary>

@@ -23,20 +23,7 @@ namespace Pressurizer.Tests
 
 		static CatalogueTests()
 		{
-			// The same start as FirstProgramState's, skipped where another test has done it.
-			if (Global.Platform == null)
-				Global.Platform = new UnityPlatform(new UnityEngine.AudioSource(), new UnityEngine.AudioSource());
-			if (Archetypes.GetByType<MissionType>().Length == 0)
-			{
-				CardTypes.Load();
-				MissionTypes.Load();
-				StoryTypes.Load();
-				CampaignTypes.Load();
-				AuraTypes.Load();
-				TrapTypes.Load();
-				AchievementTypes.Load();
-				UnlockChallengeTypes.Load();
-			}
+			PersistenceTests.LoadCatalogues();
 		}
 
 		[Fact]

@@ -1,7 +1,5 @@
 using System.IO;
 
-using ProtoBuf.Meta;
-
 namespace Pressurizer.Tests
 {
 	/// <summary>
@@ -21,26 +19,7 @@ namespace Pressurizer.Tests
 		/// </summary>
 		void PrepareProfile()
 		{
-			if (Archetypes.GetByType<MissionType>().Length == 0)
-			{
-				CardTypes.Load();
-				MissionTypes.Load();
-				StoryTypes.Load();
-				CampaignTypes.Load();
-				AuraTypes.Load();
-				TrapTypes.Load();
-				AchievementTypes.Load();
-				UnlockChallengeTypes.Load();
-			}
-			if (!RuntimeTypeModel.Default.IsDefined(typeof(MissionType)))
-			{
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CardType, ArchetypeSurrogate<CardType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<MissionType, ArchetypeSurrogate<MissionType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<StoryType, ArchetypeSurrogate<StoryType>>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<long>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardSortOrder>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Profile.ProfileSlot>();
-			}
+			PersistenceTests.LoadCatalogues();
 			var profile = Profile.GetOrCreate();
 			foreach (var mission in CampaignTypes.Main.Missions.Take(5))
 				profile.Slot.UnlockCards(mission, CardUnlockEvent.BeatMission);

@@ -13,52 +13,11 @@ namespace Pressurizer.Tests
 
 		static LobbyTests()
 		{
-			// Theory data is gathered before any test runs, and the catalogues load sounds.
-			if (Global.Platform == null)
-				Global.Platform = new UnityPlatform(new UnityEngine.AudioSource(), new UnityEngine.AudioSource());
+			// Theory data is gathered before any test runs.
+			PersistenceTests.LoadCatalogues();
 			// Whether a campaign is unlocked is read from the local player's profile.
 			if (GameGlobal.CurrentProfile == null)
 				GameGlobal.CurrentProfile = new Profile();
-			// The same start as FirstProgramState's, skipped where another test has done it.
-			if (Archetypes.GetByType<MissionType>().Length == 0)
-			{
-				CardTypes.Load();
-				MissionTypes.Load();
-				StoryTypes.Load();
-				CampaignTypes.Load();
-				AuraTypes.Load();
-				TrapTypes.Load();
-				AchievementTypes.Load();
-				UnlockChallengeTypes.Load();
-			}
-			if (!RuntimeTypeModel.Default.IsDefined(typeof(MissionType)))
-			{
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CardType, ArchetypeSurrogate<CardType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CampaignType, ArchetypeSurrogate<CampaignType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<AuraType, ArchetypeSurrogate<AuraType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<MissionType, ArchetypeSurrogate<MissionType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<TrapType, ArchetypeSurrogate<TrapType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<AchievementType, ArchetypeSurrogate<AchievementType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<UnlockChallengeType, ArchetypeSurrogate<UnlockChallengeType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<StoryType, ArchetypeSurrogate<StoryType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<SteamID, SteamIDSurrogate>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<string>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<int>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<long>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Index2>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Vector2>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardInstance>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<MissionType>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<StoryType>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<TeamChoice>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<TrapState>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardType>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Deck>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardSortOrder>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Profile.ProfileSlot>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<SteamID>();
-				ImpellerSerializationContext.AddUnion2SurrogateToTypeModel<long, Index2>();
-			}
 		}
 
 		/// <summary>

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.IO;
 
-using ProtoBuf.Meta;
 using Input = UnityEngine.Input;
 using KeyCode = UnityEngine.KeyCode;
 
@@ -17,37 +16,12 @@ namespace Pressurizer.Tests
 	{
 		static readonly LogicalResolution Resolution = new LogicalResolution(new Index2(1280, 768));
 
-		static void LoadCatalogues()
-		{
-			// The same start as FirstProgramState's, skipped where another test has done it.
-			if (Archetypes.GetByType<MissionType>().Length == 0)
-			{
-				CardTypes.Load();
-				MissionTypes.Load();
-				StoryTypes.Load();
-				CampaignTypes.Load();
-				AuraTypes.Load();
-				TrapTypes.Load();
-				AchievementTypes.Load();
-				UnlockChallengeTypes.Load();
-			}
-			if (!RuntimeTypeModel.Default.IsDefined(typeof(MissionType)))
-			{
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CardType, ArchetypeSurrogate<CardType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<MissionType, ArchetypeSurrogate<MissionType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<StoryType, ArchetypeSurrogate<StoryType>>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<long>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardSortOrder>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Profile.ProfileSlot>();
-			}
-		}
-
 		/// <summary>
 		/// A fresh profile and settings under this test's save path.
 		/// </summary>
 		static void StartProfile()
 		{
-			LoadCatalogues();
+			PersistenceTests.LoadCatalogues();
 			GameGlobal.Settings = GameSettings.Load();
 			GameGlobal.CurrentProfile = Profile.GetOrCreate();
 		}
@@ -119,7 +93,7 @@ namespace Pressurizer.Tests
 		[Fact]
 		public void DeckChallengeIsJudgedOnTheDeckAtTheStart()
 		{
-			LoadCatalogues();
+			PersistenceTests.LoadCatalogues();
 			var cards = Archetypes.GetByType<CardType>();
 			var experimental = cards.Where(card => card.Faction == CardFaction.Experimental).Take(3).ToArray();
 			var mixed = experimental.Concat(cards.Where(card => card.Faction == CardFaction.Army).Take(1)).ToArray();
@@ -282,7 +256,7 @@ namespace Pressurizer.Tests
 				Assert.Contains("Program state: TitleState", output);
 			}
 			Assert.False(File.Exists(Path.Combine(SavePath, "crash-report.htm")));
-			LoadCatalogues();
+			PersistenceTests.LoadCatalogues();
 		}
 
 		[Fact]

@@ -1,8 +1,8 @@
 using System.IO;
+using System.Reflection;
 
 using Impeller.Loading;
 using ProtoBuf;
-using ProtoBuf.Meta;
 using AudioSource = UnityEngine.AudioSource;
 
 namespace Pressurizer.Tests
@@ -238,49 +238,18 @@ namespace Pressurizer.Tests
 		}
 
 		/// <summary>
-		/// The catalogues and serializer surrogates as FirstProgramState sets them up, once per
-		/// process.
+		/// The start's one-time set-up (FirstProgramState.OneTimeInitialization: the catalogues and
+		/// the serializer surrogates), once per process; the catalogues load sounds through
+		/// Global.Platform.
 		/// </summary>
 		internal static void LoadCatalogues()
 		{
-			if (Archetypes.GetByType<MissionType>().Length == 0)
+			lock (typeof(PersistenceTests))
 			{
-				CardTypes.Load();
-				MissionTypes.Load();
-				StoryTypes.Load();
-				CampaignTypes.Load();
-				AuraTypes.Load();
-				TrapTypes.Load();
-				AchievementTypes.Load();
-				UnlockChallengeTypes.Load();
-			}
-			if (!RuntimeTypeModel.Default.IsDefined(typeof(MissionType)))
-			{
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CardType, ArchetypeSurrogate<CardType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<CampaignType, ArchetypeSurrogate<CampaignType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<AuraType, ArchetypeSurrogate<AuraType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<MissionType, ArchetypeSurrogate<MissionType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<TrapType, ArchetypeSurrogate<TrapType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<AchievementType, ArchetypeSurrogate<AchievementType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<UnlockChallengeType, ArchetypeSurrogate<UnlockChallengeType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<StoryType, ArchetypeSurrogate<StoryType>>();
-				ImpellerSerializationContext.AddTypeSurrogateToTypeModel<SteamID, SteamIDSurrogate>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<string>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<int>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<long>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Index2>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Vector2>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardInstance>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<MissionType>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<StoryType>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<TeamChoice>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<TrapState>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardType>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Deck>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<CardSortOrder>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<Profile.ProfileSlot>();
-				ImpellerSerializationContext.AddMaybeSurrogateToTypeModel<SteamID>();
-				ImpellerSerializationContext.AddUnion2SurrogateToTypeModel<long, Index2>();
+				if (Global.Platform == null)
+					Global.Platform = new UnityPlatform(new AudioSource(), new AudioSource());
+				if (Archetypes.GetByType<MissionType>().Length == 0)
+					typeof(FirstProgramState).GetMethod("OneTimeInitialization", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 			}
 		}
 	}
