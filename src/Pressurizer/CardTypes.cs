@@ -2222,14 +2222,17 @@ namespace Pressurizer
       Archetypes.RegisterFlavor(Archetype.Card, ID.FAKE_CreditsChassis2, FAKE_CreditsChassis2);
 
       FAKE_SpanishGuitar.Name = L._("Spanish Guitar");
+      FAKE_SpanishGuitar.Cost = 1;
       SetUpPart(FAKE_SpanishGuitar, EquipmentSlot.Primary, Sprites.Animations.Parts.Guitar.Animation);
       Archetypes.RegisterFlavor(Archetype.Card, ID.FAKE_SpanishGuitar, FAKE_SpanishGuitar);
 
       FAKE_Harmonophone.Name = L._("Harmonophone");
+      FAKE_Harmonophone.Cost = 1;
       SetUpPart(FAKE_Harmonophone, EquipmentSlot.Primary, Sprites.Animations.Parts.Harmonophone.AsSpriteAnimation());
       Archetypes.RegisterFlavor(Archetype.Card, ID.FAKE_Harmonophone, FAKE_Harmonophone);
 
       FAKE_Drum.Name = L._("Drum");
+      FAKE_Drum.Cost = 1;
       SetUpPart(FAKE_Drum, EquipmentSlot.Primary, Sprites.Animations.Parts.Drum.Animation);
       FAKE_Drum.Equipment.OverrideShadow = Sprites.Shadows.Drum;
       Archetypes.RegisterFlavor(Archetype.Card, ID.FAKE_Drum, FAKE_Drum);

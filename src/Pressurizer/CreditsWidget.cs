@@ -209,9 +209,9 @@ namespace Pressurizer
 						WithTransform(new Impeller.Transform2(origin, default(Impeller.Degrees),
 						new Impeller.Vector2(this.hoveredMember.Value.Team == TeamChoice.RightTeam ? -1.0f : 1.0f, 1.0f), 1.0f)));
 
-					// Each credit card costs 1, so the song starts after exactly five plays.
-					// Because the check is == 0, a cost that skipped past zero would never start
-					// the show.
+					// The banjo costs 2 and the other three instruments 1 each, so the four plays
+					// bring the count from 5 to exactly 0 and the song starts. Because the check is
+					// == 0, a cost that skipped past zero would never start the show.
 					this.apRemaining -= cci.Card.Value.Cost.Or(0);
 					this.rightDigit.SetCharacter(this.apRemaining);
 

@@ -300,11 +300,16 @@ namespace Pressurizer.Tests
 				"click 494 583", "wait 1",
 				"click 960 487", "wait 3",
 				"click 1165 613", "wait 5",
+				// The four instruments on the four band members start the song.
 				"click 280 628", "move 423 200", "click 423 200", "wait 1",
-				// The credits menu's music slider turned down, then EXIT CREDITS, which restores it.
+				"click 492 628", "move 531 200", "click 531 200", "wait 1",
+				"click 705 628", "move 747 200", "click 747 200", "wait 1",
+				"click 918 628", "move 855 200", "click 855 200", "wait 1",
+				// The credits menu's music slider turned down, then BACK TO CREDITS. At the song's
+				// end the credits close by themselves and restore it.
 				"key Escape", "wait 1",
 				"down 610 220", "up 610 220",
-				"click 640 271", "wait 2",
+				"click 640 311", "wait 185",
 				"click 770 692", "wait 3");
 
 			var saved = Profile.GetOrCreate().Slot;
