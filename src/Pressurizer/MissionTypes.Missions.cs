@@ -147,7 +147,6 @@ namespace Pressurizer
 			{
 				DeckName = L._("Repair Deck"),
 				PlayerDeck = Utility.MakeArrayWithRepeats<CardType>(Tuple.Create(3, CardTypes.LightChassis), Tuple.Create(3, CardTypes.RifledMusket), Tuple.Create(3, CardTypes.Repair)),
-				RecycleAndShuffleDeck = true,
 				DetectFailure = MissionType.DetectFailure_NoVictoryInHandOrOnField,
 				HintToShowUponFailure = L._("Keep playing ironclads and repair them before they fall."),
 			};

@@ -203,6 +203,31 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
+		public void TheThirdTutorialsOpeningHandAlwaysHoldsAChassis()
+		{
+			// Each deck draws on a seed of its own; a shuffled deal of 3 from 3 chassis and 6 other
+			// cards misses every chassis about one time in five.
+			for (int i = 0; i < 40; i++)
+			{
+				var human = LobbyClientInfo.NewHumanPlayer(1, SteamID.CurrentPlayer, true);
+				human.Team = TeamChoice.LeftTeam;
+				var idle = LobbyClientInfo.NewArtificialPlayer(2, ArtificialPlayerConfigurations.Idle);
+				idle.Team = TeamChoice.RightTeam;
+				var channel = new BattleChannelHandler(new BattleChannelHandler.LaunchParameters
+				{
+					GameInfo = new LobbyGameInfo(MissionTypes.ThirdTutorial, GameMode.Campaign),
+					LobbyClients = new List<LobbyClientInfo> { human, idle },
+				});
+				var field = (Battlefield)typeof(BattleChannelHandler).GetField("battlefield", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(channel);
+				// As Joined does for the human, who brings the tutorial's deck.
+				field.Players[1].SetDeck(MissionTypes.ThirdTutorial.Tutorial.Value.PlayerDeck);
+				field.SetUpGame();
+
+				Assert.Contains(CardTypes.LightChassis.Name, field.Players[1].GetCardsInHand().Select(card => card.Type.Name));
+			}
+		}
+
+		[Fact]
 		public void EveryDeployAnimationHasAWaitBeforeTheBattleGoesOn()
 		{
 			Assert.All(Utility.EnumValues<DeployAnimation>(), animation => Assert.True(AnimConstants.DeployDurations.ContainsKey(animation), animation.ToString()));
