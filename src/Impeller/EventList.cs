@@ -87,7 +87,7 @@ namespace Impeller
 		/// <param name="firstTime">The time to start.</param>
 		/// <param name="secondTime">The time to end.</param>
 		/// <param name="forward">If true, then it will go forwards, from the first time to the second time.
-		/// Otherwise it will go backwards, from the second time to the first time.</param>
+		/// Otherwise it will go backwards, from the first time down to the second time.</param>
 		public IEnumerable<Event<TEvent>> GetEventsBetween(float firstTime, float secondTime, bool forward)
 		{
 			// Equal times give nothing, so a frame that does not advance runs no callbacks twice.
@@ -98,14 +98,19 @@ namespace Impeller
 			{
 				if (firstTime < secondTime)
 				{
-					if (evt.Time >= firstTime && evt.Time < secondTime)
+					// Going backwards a rising range has wrapped: it takes the head down from
+					// firstTime and the tail above secondTime.
+					if (forward ? (evt.Time >= firstTime && evt.Time < secondTime)
+						: (evt.Time <= firstTime || evt.Time > secondTime))
 						yield return evt;
 				}
 				else
 				{
 					// When the range wraps, as after looping, it takes the tail from firstTime and
-					// the head before secondTime. The forward flag is not used.
-					if (evt.Time >= firstTime || evt.Time < secondTime)
+					// the head before secondTime. Going backwards it takes the span from firstTime
+					// down to secondTime.
+					if (forward ? (evt.Time >= firstTime || evt.Time < secondTime)
+						: (evt.Time <= firstTime && evt.Time > secondTime))
 						yield return evt;
 				}
 			}
