@@ -64,8 +64,8 @@ namespace Impeller {
         }
 
         /// <summary>
-        /// Uses the frame cached by the last GetAt, so the result lags the current time and
-        /// lastBaseFrame is null before the first draw. A missing glued hotspot yields the
+        /// Uses the frame cached by the last GetAt, so the result lags the current time; before
+        /// the first draw a frame at time 0 is built. A missing glued hotspot yields the
         /// base-relative zero point.
         /// </summary>
         public Vector2 GetHotspot(HotspotID spot) {
@@ -73,6 +73,9 @@ namespace Impeller {
                 return Vector2.Zero;
             }
 
+            if (this.lastBaseFrame == null) {
+                GetAt(0f);
+            }
             var baseSpot = this.lastBaseFrame.Hotspots.Get(HotspotID.Base);
             var gluedSpot = this.lastBaseFrame.Hotspots.Get(spot);
             Verify.Expect(baseSpot.HasValue, "missing base hotspot");
