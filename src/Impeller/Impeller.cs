@@ -101,6 +101,10 @@ namespace Impeller {
         }
 
         public IEnumerable<T> Interleave<T> (IEnumerable<T> first, IEnumerable<T> second) {
+            return InterleaveWith(new RandomGeneratorStruct((uint)NextInt()), first, second);
+        }
+
+        private static IEnumerable<T> InterleaveWith<T> (RandomGeneratorStruct random, IEnumerable<T> first, IEnumerable<T> second) {
             var firstEnumerator = first.GetEnumerator();
             var secondEnumerator = second.GetEnumerator();
 
@@ -111,7 +115,7 @@ namespace Impeller {
 
                 // Each step picks a source by coin flip. Once one source is exhausted, the rest
                 // comes from the other. The order within each source is kept.
-                currentEnumerator = this.Chance(0.5) ? firstEnumerator : secondEnumerator;
+                currentEnumerator = random.Chance(0.5) ? firstEnumerator : secondEnumerator;
                 leftoverEnumerator = (currentEnumerator == firstEnumerator) ? secondEnumerator : firstEnumerator;
 
                 if (currentEnumerator.MoveNext()) {
@@ -238,7 +242,7 @@ namespace Impeller {
     [Obfuscation(Feature = "renaming", ApplyToMembers = true)]
     public class UTF8Marshaler : ICustomMarshaler {
 
-        GCHandle gch;
+        readonly HashSet<IntPtr> copies = new HashSet<IntPtr>();
 
         public static byte[] GetNullTerminatedUtf8Bytes (string str) {
             var numBytes = System.Text.Encoding.UTF8.GetByteCount(str);
@@ -261,10 +265,14 @@ namespace Impeller {
 
             var str = managedObj as string;
             var arr = GetNullTerminatedUtf8Bytes(str);
-            // Pinning stops the garbage collector from moving the buffer while native code holds
-            // its address. Only one handle is stored per marshaler instance.
-            gch = GCHandle.Alloc(arr, GCHandleType.Pinned);
-            return gch.AddrOfPinnedObject();
+            // The bytes are copied to unmanaged memory, which the garbage collector does not
+            // move, and each call gets its own buffer.
+            var ptr = Marshal.AllocHGlobal(arr.Length);
+            Marshal.Copy(arr, 0, ptr, arr.Length);
+            lock (copies) {
+                copies.Add(ptr);
+            }
+            return ptr;
         }
 
         public object MarshalNativeToManaged (IntPtr pNativeData) {
@@ -272,9 +280,14 @@ namespace Impeller {
         }
 
         public void CleanUpNativeData (IntPtr pNativeData) {
-            if (gch.IsAllocated) {
-                // The pinned handle is released so the byte array can be collected again.
-                gch.Free();
+            bool copied;
+            lock (copies) {
+                copied = copies.Remove(pNativeData);
+            }
+            if (copied) {
+                // The unmanaged copy made for this call is released. A string that native code
+                // returned is passed here too, and stays with native code.
+                Marshal.FreeHGlobal(pNativeData);
             }
         }
 
@@ -287,7 +300,7 @@ namespace Impeller {
         }
 
         public static ICustomMarshaler GetInstance (string cookie) {
-            // A new instance is returned on every call, so each one holds its own handle.
+            // A new instance is returned on every call.
             return new UTF8Marshaler();
         }
     }
