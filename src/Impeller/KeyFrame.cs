@@ -59,8 +59,11 @@ namespace Impeller
 				return 0;
 			if (runNum >= Settings.RunCount)
 			{
-				return (Settings.Direction == AnimationDirection.Forward ||
-						Settings.Direction == AnimationDirection.BackwardThenForward)
+				int lastRun = Settings.RunCount - 1;
+				forward = (Settings.Direction == AnimationDirection.Forward ||
+						(Settings.Direction == AnimationDirection.ForwardThenBackward && (lastRun & 1) == 0) ||
+						(Settings.Direction == AnimationDirection.BackwardThenForward && (lastRun & 1) == 1));
+				return forward
 					? Settings.EndTime - 0.00001f
 					: 0;
 			}
