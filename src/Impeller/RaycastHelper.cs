@@ -107,9 +107,13 @@ namespace Impeller
                 }
 
                 var d = Vector3.Dot(polygon.Vertices[0] - this.Ray.Position, polygon.Normal);
-                // t is the plane-hit distance; a hit behind the ray origin still gives a value
-                // here, which can be negative.
+                // t is the plane-hit distance; a hit behind the ray origin gives a negative t and
+                // is skipped.
                 var t = d / op;
+                if (t < 0)
+                {
+                    continue;
+                }
 
                 var P = this.Ray.At(t);
 
