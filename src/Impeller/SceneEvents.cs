@@ -146,8 +146,8 @@ namespace Impeller
 
         public ISceneEvent TransformedToLocalSpace(ref Matrix4 transform)
         {
-            // The mouse position is returned untransformed, so it stays in module coordinates.
-            return this;
+            // A new event is returned with the mouse position transformed to local space.
+            return new MouseScrollEvent(Delta, transform.Transform(MousePosition));
         }
     }
 
