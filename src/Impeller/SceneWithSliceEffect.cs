@@ -50,8 +50,8 @@ namespace Impeller
 
         public override void Draw(StreamingVbo buffer)
         {
-            // Each case saves the buffer's current value, draws the child with the new one, then
-            // restores it so the effect covers only this subtree.
+            // Each named case saves the buffer's current value, draws the child with the new one,
+            // then restores it so the effect covers only this subtree.
             switch (this.uniform)
             {
                 // OverlayColor reads colorValue, so it only takes effect when built with the
@@ -102,6 +102,10 @@ namespace Impeller
                         buffer.SliceEffects.WhitePoint = old;
                         break;
                     }
+
+                default:
+                    childScene.Draw(buffer);
+                    break;
             }
         }
     }
