@@ -130,9 +130,9 @@ namespace Impeller
 
 			thisRenderState.Opacity *= Settings.Opacity.GetAt(animTime);
 
-			// The child is sampled after the playback ranges are applied and the remap is then
-			// applied again, an order that differs from GetStatus.
-			thisRenderState.Scene = Animation.GetAt(RemapTime(GetSubAnimationTime(clampedTime)));
+			// The child is sampled at remapped time mapped through the playback ranges, the same
+			// order as GetStatus.
+			thisRenderState.Scene = Animation.GetAt(GetSubAnimationTime(animTime));
 		}
 
 		public Scene GetAt(float time)
