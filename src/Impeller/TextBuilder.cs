@@ -35,13 +35,14 @@ namespace Impeller
                 this.lastChangedTime = DateTime.Now;
                 if(this.cursor > 0)
                 {
-                    // The cursor sits after the glyph before it; index 0 falls back to the origin,
-                    // which ignores any paragraph indent.
+                    // The cursor sits after the glyph before it; index 0 falls back to the origin
+                    // plus any paragraph indent.
                     this.pos = this.characters[this.cursor - 1].GetCursorPos(this.font);
                 }
                 else
                 {
                     this.pos = new Vector2();
+                    this.Indent();
                 }
             }
         }
@@ -54,9 +55,9 @@ namespace Impeller
         {
             get
             {
-                for(int i = 0; i < lineStartIndexes.Count - 1; ++i)
+                for(int i = 0; i < lineStartIndexes.Count; ++i)
                 {
-                    if(lineStartIndexes[i+1] > this.cursor)
+                    if(lineStartIndexes[i] > this.cursor)
                     {
                         return i;
                     }
@@ -70,11 +71,14 @@ namespace Impeller
                 int validLine = Utility.Clamp(0, this.lineStartIndexes.Count - 1, value);
                 // The column offset is taken from the old line so moving up or down keeps the
                 // cursor's horizontal index where the target line is long enough.
-                int offset = this.cursor - lineStartIndexes[this.Line];
+                // The list holds each line's end, so a line starts at the entry before it, or at 0.
+                int line = this.Line;
+                int offset = this.cursor - (line > 0 ? this.lineStartIndexes[line - 1] : 0);
+                int validLineStart = validLine > 0 ? this.lineStartIndexes[validLine - 1] : 0;
                 this.Cursor = Utility.Clamp(
-                    this.lineStartIndexes[validLine],
-                    this.lineStartIndexes.Count > validLine + 1 ? this.lineStartIndexes[validLine + 1] - 1 : this.characters.Count,
-                    this.lineStartIndexes[validLine] + offset);
+                    validLineStart,
+                    this.lineStartIndexes.Count > validLine + 1 ? this.lineStartIndexes[validLine] - 1 : this.characters.Count,
+                    validLineStart + offset);
             }
         }
 
@@ -129,9 +133,8 @@ namespace Impeller
             this.lineStartIndexes.Clear();
             this.lastAddedChar = '\uffff';
             this.Cursor = 0;
-            // Indent runs after the cursor reset because setting Cursor overwrites pos; the order
-            // keeps the first paragraph indented.
-            this.Indent();
+            // Setting Cursor to 0 places pos at the origin plus any paragraph indent, which keeps
+            // the first paragraph indented.
             
             if (string.IsNullOrEmpty(text))
             {
@@ -218,8 +221,9 @@ namespace Impeller
             if (this.cursor > 0)
             {
                 // We'll go one char before at least
-                int startIndex = this.characters.FindLastIndex(
-                    this.characters.FindLastIndex(Math.Min(this.cursor, this.characters.Count - 1), cr => !IsWordBoundaryCharacter(cr.Character)),
+                int wordEnd = this.characters.FindLastIndex(this.cursor - 1, cr => !IsWordBoundaryCharacter(cr.Character));
+                int startIndex = wordEnd < 0 ? -1 : this.characters.FindLastIndex(
+                    wordEnd,
                     cr => IsWordBoundaryCharacter(cr.Character));
                 // FindLastIndex returns -1 when no boundary exists, which here means deleting to
                 // the start of the text.
@@ -363,7 +367,7 @@ namespace Impeller
             int beginLine = 0;
             int endLine = lineStartIndexes.Count - 1;
 
-            while (endLine - beginLine > lineCount)
+            while (endLine - beginLine >= lineCount)
             {
                 if (endLine - cursorLine > cursorLine - beginLine)
                 {
@@ -375,9 +379,11 @@ namespace Impeller
                 }
             }
 
+            // Lines beginLine to endLine are kept; the first line starts at 0.
+            int beginIndex = beginLine > 0 ? lineStartIndexes[beginLine - 1] : 0;
             return new List<CharRect>(
-                this.characters.Skip(lineStartIndexes[beginLine]).Take(
-                    lineStartIndexes[endLine] - lineStartIndexes[beginLine] - 1));
+                this.characters.Skip(beginIndex).Take(
+                    lineStartIndexes[endLine] - beginIndex));
         }
 
         public Scene GetScene()
@@ -557,10 +563,12 @@ namespace Impeller
                         }
 
                         // e.g. width 200 with the last glyph ending at 150 moves the line 50
-                        // right, or 25 when centred.
+                        // right, or 25 when centred on a line starting at 0; centring uses the
+                        // line's left edge so an already centred line keeps its place.
+                        float left = this.characters[beginChar].GetLogicalBounds(this.font).Left;
                         Vector2 lineOffset = new Vector2(this.width - right, 0);
 
-                        lineOffset.X *= this.settings.HasFlag(TextSettings.AlignCenter) ? 0.5f : 1;
+                        lineOffset.X = this.settings.HasFlag(TextSettings.AlignCenter) ? (this.width - right - left) * 0.5f : lineOffset.X;
 
                         replacementChars.AddRange(
                             this.characters
