@@ -116,12 +116,12 @@ namespace Impeller
 			float elapsedTime = time - lastStartTime + currentRange.Begin;
 			float length = currentRange.End - currentRange.Begin;
 			// A zero-length range divides by zero here.
-			int laps = (int)(elapsedTime / length);
-			time = IsLooping ? ((elapsedTime % length) + currentRange.Begin) : Utility.Clamp(currentRange.Begin, currentRange.End, elapsedTime);
+			int laps = (int)((elapsedTime - currentRange.Begin) / length);
+			time = IsLooping ? (((elapsedTime - currentRange.Begin) % length) + currentRange.Begin) : Utility.Clamp(currentRange.Begin, currentRange.End, elapsedTime);
 			if (Direction == AnimationDirection.Backward ||
 				(Direction == AnimationDirection.ForwardThenBackward && (laps & 1) == 1) ||
 				(Direction == AnimationDirection.BackwardThenForward && (laps & 1) == 0) )
-				time = length - time;
+				time = currentRange.Begin + currentRange.End - time;
 			return time;
 		}
 
