@@ -331,8 +331,10 @@ namespace Pressurizer
                             // This remaps t in [0,1] onto the first flipPoint share of the easing
                             // curve. flipGap remaps it onto the rest, so the two segments together
                             // trace exactly one normal eased move.
-                            InterpFunc first = t => primaryCard.Marcher.MoveInterpFunc(t * flipPoint);
-                            InterpFunc flipGap = t => primaryCard.Marcher.MoveInterpFunc(t * (1 - flipPoint) + flipPoint);
+                            var flipEase = primaryCard.Marcher.MoveInterpFunc(flipPoint);
+                            InterpFunc first = t => primaryCard.Marcher.MoveInterpFunc(t * flipPoint) / flipEase;
+                            InterpFunc flipGap = t => flipEase >= 1 ? 1.0
+                                : (primaryCard.Marcher.MoveInterpFunc(t * (1 - flipPoint) + flipPoint) - flipEase) / (1 - flipEase);
 
                             Transform2 flippedStartAtBegin = new Transform2(begin, flip: new Vector2(-1, 1));
                             Transform2 flippedStartAtInt = new Transform2(intermediate, flip: new Vector2(-1, 1));
