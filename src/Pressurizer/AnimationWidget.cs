@@ -32,11 +32,10 @@ namespace Pressurizer {
 			if (!Running) return;
 
 			secondsElapsed += seconds;
-			// Only one full loop is subtracted per update, so a single step longer than two loops
-			// leaves secondsElapsed at or above the total, and the frame index lands past the last
-			// frame.
+			// All whole loops are removed per update, so even a single long step leaves
+			// secondsElapsed below the total and the frame index within the frames.
 			if (secondsElapsed >= secondsForEntireAnimation) {
-				secondsElapsed -= secondsForEntireAnimation;
+				secondsElapsed %= secondsForEntireAnimation;
 				if (stopAfterNextLoop) Running = false;
 			}
 			// With 4 frames over 2 seconds, 0.5 s per frame, so 1.3 s elapsed gives frame 2.
