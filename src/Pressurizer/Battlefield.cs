@@ -242,7 +242,9 @@ namespace Pressurizer {
             }
 
             foreach (var spawn in unitsToSpawn) {
-                DeployMarcher(spawn.Item1, CreateMarcher(spawn.Item2, spawn.Item3, false), false, true, false);
+                if (IsGridLocationEmpty(spawn.Item1)) {
+                    DeployMarcher(spawn.Item1, CreateMarcher(spawn.Item2, spawn.Item3, false), false, true, false);
+                }
             }
 
             foreach (var trap in trapsToSpawn) {
@@ -1061,7 +1063,7 @@ namespace Pressurizer {
                 return;
             }
 
-            var targets = GetAttackTargets(attacker);
+            var targets = GetAttackTargets(attacker).ToList();
             if (targets.Count() == 0) {
                 return;
             }
@@ -1406,7 +1408,7 @@ namespace Pressurizer {
                     var instance = cardInHand.Value;
                     bool validTargets = true;
 
-                    if (card.Type.TargetEnumerators.Length != targets.Length) {
+                    if (instance.Type.TargetEnumerators.Length != targets.Length) {
                         validTargets = false; // just ignore it, client is cheating
                     }
                     if (validTargets) {
