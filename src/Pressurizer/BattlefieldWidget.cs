@@ -678,12 +678,12 @@ namespace Pressurizer
 
 		public static Index2 GetGridIndexClosestTo(Vector2 position)
 		{
-			// Clamps to 0..GridSquareCount inclusive. A position beyond the last column or row
-			// yields an index equal to the count, one past the final square.
+			// Clamps to 0..GridSquareCount - 1. A position beyond the last column or row
+			// yields the index of the final square.
 			var vec = Vector2.Divide(position - GameConstants.GridBounds.Position, GameConstants.GridSquareSize);
 			return new Index2(
-				(int)Utility.Clamp(0, GameConstants.GridSquareCount.I, vec.X),
-				(int)Utility.Clamp(0, GameConstants.GridSquareCount.J, vec.Y));
+				(int)Utility.Clamp(0, GameConstants.GridSquareCount.I - 1, vec.X),
+				(int)Utility.Clamp(0, GameConstants.GridSquareCount.J - 1, vec.Y));
 		}
 
 		public static Rectangle GetRegionOfBattlefieldSquares(Index2 topLeftIndex, Index2 bottomRightIndex)
