@@ -134,6 +134,7 @@ namespace Pressurizer
 			}
 			else
 			{
+				viewingUnlocks = false;
 				onUnlocksComplete();
 			}
 		}
