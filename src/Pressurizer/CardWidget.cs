@@ -118,9 +118,9 @@ namespace Pressurizer
       // If a quantity widget exists...
       // Add a blank space above or below this card equal to the padding.
       if (showQuantityWidgetAndPad) {
-        // Height is the card height plus Padding.J, so this adds a band of Padding.J below the
+        // Height is Padding.J, so this adds a band of Padding.J below the
         // card.
-        cardScene = cardScene.AddAt(RectRegion.Bottom, 0, Scene.Space(Padding.I, (int) cardScene.Bounds.Height + Padding.J));
+        cardScene = cardScene.AddAt(RectRegion.Bottom, 0, Scene.Space(Padding.I, Padding.J));
       }
 
       this.cachedCardScene = cardScene
