@@ -39,7 +39,7 @@ public sealed class ComicContent : IDisposable, ITextureRefContainer
     static ComicContent()
     {
         JsConfig.AllowRuntimeType = type => typeof(ComicItem).IsAssignableFrom(type);
-        JsConfig<Vector2>.SerializeFn = (v => string.Format("{0},{1}", v.X, v.Y));
+        JsConfig<Vector2>.SerializeFn = (v => string.Format(CultureInfo.InvariantCulture, "{0},{1}", v.X, v.Y));
         JsConfig<Vector2>.DeSerializeFn = (s =>
         {
             var chunks = s.Split(',');
@@ -50,7 +50,7 @@ public sealed class ComicContent : IDisposable, ITextureRefContainer
                                float.Parse(chunks[1], CultureInfo.InvariantCulture));
         });
         JsConfig<Rectangle>.SerializeFn = (r =>
-            string.Format(
+            string.Format(CultureInfo.InvariantCulture,
                 "{0},{1},{2},{3}", r.Left, r.Top, r.Width, r.Height));
         JsConfig<Rectangle>.DeSerializeFn = (s =>
         {
