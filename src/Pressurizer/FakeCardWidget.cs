@@ -94,9 +94,9 @@ namespace Pressurizer
 
       if (this.positionOfTouchStart.HasValue) {
         var delta = position - this.positionOfTouchStart.Value;
-        // Fires once the pointer has moved more than 30 units on Y from the press point; clearing
+        // Fires once the pointer has moved more than 30 units left of the press point; clearing
         // the start afterwards prevents repeated dismissals in the same drag.
-        if (delta.Y > 30) {
+        if (delta.X < -30) {
           this.onDismissCard();
           this.positionOfTouchStart = Maybe.Nothing;
         }
