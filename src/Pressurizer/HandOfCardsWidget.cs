@@ -267,7 +267,7 @@ namespace Pressurizer
 		{
 			// The index is not range-checked; it must lie in 0 to MaximumHandSize - 1.
 			var maybeCardSlot = this.indexedCardSlots[index];
-			if( maybeCardSlot.HasValue )
+			if( maybeCardSlot.HasValue && ! maybeCardSlot.Value.IsDiscarded && ! this.pendingCards.Contains( maybeCardSlot.Value.CardInstance.CardHandle ) )
 			{
 				int existingCardHandle = maybeCardSlot.Value.CardInstance.CardHandle;
 				if( selectedCardHandle.ValueEquals( existingCardHandle ) )
