@@ -47,14 +47,12 @@ namespace Pressurizer
 			{
 				var apConfig = optionalArtificialPlayerConfiguration.Value;
 				ArtificialPlayerBrain = Impeller.Maybe.Just(apConfig.Create());
-				// This bonus is overwritten by ResetAP a few lines below, so it does not survive
-				// construction.
-				AvailableActionPoints += apConfig.BonusStartingAP;
 				// Runs before startingAP is assigned, so a puzzle-mode ResetAP reached from here
 				// reads the parameter's value as zero. The call below then resets AP again.
 				SetDeck(apConfig.Deck);
 			}
-			this.startingAP = startingAP;
+			// The bonus is part of the starting AP, so every ResetAP (set-up, stage start) keeps it.
+			this.startingAP = startingAP + optionalArtificialPlayerConfiguration.ApplyOrDefault(0, config => config.BonusStartingAP);
 			ResetAP();
 		}
 
