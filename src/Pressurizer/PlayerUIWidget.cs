@@ -671,7 +671,10 @@ namespace Pressurizer
 				});
 				// Fireworks play from the top slot downward, taken from the team's current victory
 				// points.
-				battlefield.Population.AnimationBin.Schedule(i * ConsecutiveCoinDelay, new ComposedLayer(BattlefieldLayer.EffectsAbovePlayerUI), Sprites.Effects.VictoryFireworks.Animation.Create().WithOrigin(HotspotID.Base).WithTransform(new Transform2(this.GetSlotPosition(totalVictoryPoints - i - 1, message.Team), default(Degrees), default(Vector2), 1)));
+				if (this.victoryCoinTargets.ContainsKey(message.Team))
+				{
+					battlefield.Population.AnimationBin.Schedule(i * ConsecutiveCoinDelay, new ComposedLayer(BattlefieldLayer.EffectsAbovePlayerUI), Sprites.Effects.VictoryFireworks.Animation.Create().WithOrigin(HotspotID.Base).WithTransform(new Transform2(this.GetSlotPosition(totalVictoryPoints - i - 1, message.Team), default(Degrees), default(Vector2), 1)));
+				}
 			}
 		}
 
