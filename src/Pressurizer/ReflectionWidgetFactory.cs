@@ -41,8 +41,9 @@ namespace Pressurizer {
       var field = Field<object>.CreateByReflection(instance, fieldInfo);
       // The value is read again on every evaluation, so outside changes to the field appear live.
       return Scene.Dynamic(() => {
-        // A null field value throws here.
-        var value = field.Get().ToString();
+        // A null field value is shown as the text "null".
+        var current = field.Get();
+        var value = current == null ? "null" : current.ToString();
         return Scene.Text(value, Fonts.UITextMedium).WithColor(Color4.Gray);
       });
     }
