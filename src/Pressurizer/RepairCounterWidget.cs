@@ -29,9 +29,9 @@ namespace Pressurizer
             // Fill is the current turn over turnsToCount. With 4 turns, turn 2 gives a target of
             // 57.5 pixels.
             targetBarWidth = 115 * Utility.Clamp(0f, 1f, this.battlefield.CurrentTurnProgress.TurnNumber / (float)turnsToCount);
-            // This grows by only one pixel per second, not 50 like the other bars, so a step of 28
-            // pixels takes about 28 seconds to fill.
-            currentBarWidth = Math.Min(targetBarWidth, currentBarWidth + secondsElapsed);
+            // This grows by 50 pixels per second like the other bars, so a step of 28
+            // pixels takes about half a second to fill.
+            currentBarWidth = Math.Min(targetBarWidth, currentBarWidth + secondsElapsed * 50);
         }
 
         Scene ISceneBrain.GetScene()
