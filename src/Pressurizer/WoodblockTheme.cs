@@ -170,7 +170,7 @@ namespace Pressurizer
         public static Scene MinorButtonLarge(string label, Vector2 size, Action onClick, bool enabled = true)
         {
             var scene = Scene.Text(label, Fonts.UIMinorButtonLarge, TextSettings.AlignCenter)
-                .AddAt(RectRegion.Bottom, 0, Scene.Text(L._("(NOT AVAILABLE)"), Fonts.UIMinorButtonSmall, TextSettings.AlignCenter))
+                .AddAt(RectRegion.Bottom, 0, enabled ? Scene.Empty : Scene.Text(L._("(NOT AVAILABLE)"), Fonts.UIMinorButtonSmall, TextSettings.AlignCenter))
                 .WithColor(InkColor)
                 .WithMinimumSize(size, (RectRegion)0);
 
