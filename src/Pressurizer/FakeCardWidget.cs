@@ -42,7 +42,7 @@ namespace Pressurizer
       this.actualCardBounds = cardScene.Bounds;
 
       // Add a blank space above or below this card equal to the padding.
-      cardScene = cardScene.AddAt(RectRegion.Top, 0, Scene.Space(CardWidget.Padding.I, (int) cardScene.Bounds.Height + CardWidget.Padding.J));
+      cardScene = cardScene.AddAt(RectRegion.Top, 0, Scene.Space(CardWidget.Padding.I, CardWidget.Padding.J));
 
       this.cachedCardScene = cardScene;
     }

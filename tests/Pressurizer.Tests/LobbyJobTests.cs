@@ -90,7 +90,7 @@ namespace Pressurizer.Tests
 				// adds none, a left swipe takes one out), four Carbine Muskets; then four of each of
 				// three cards of the next row: 20 cards.
 				.Concat(Swipe(695, 140, 2)).Concat(Swipe(909, 140, 3)).Concat(Swipe(909, 140, 1, -20)).Concat(Swipe(909, 140, 1))
-				.Concat(Swipe(1123, 140, 4)).Concat(Swipe(482, 650, 4)).Concat(Swipe(696, 650, 4)).Concat(Swipe(910, 650, 4))
+				.Concat(Swipe(1123, 140, 4)).Concat(Swipe(482, 462, 4)).Concat(Swipe(696, 462, 4)).Concat(Swipe(910, 462, 4))
 				.Concat(new[] { "wait 0.5", "click 249 704", "wait 2",
 					// The newest deck's tile comes first: DUPLICATE, then RENAME the copy.
 					"click 748 197", "wait 1", "click 748 146" })
