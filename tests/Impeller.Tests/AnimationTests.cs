@@ -52,6 +52,39 @@ namespace Impeller.Tests
 		}
 
 		[Fact]
+		public void APingPongThatRunsOnceHoldsTheFrameItEndedOn()
+		{
+			// One run of a ping-pong only plays forward, so it ends on its last frame.
+			var once = new KeyFrameAnimationType<Sprite>(0.5f, Frames).WithDirection(AnimationDirection.ForwardThenBackward).Create();
+			Assert.Same(Frames[2], once.GetAt(5f));
+		}
+
+		[Fact]
+		public void KeyFramesPlayedBackwardRunACallbackOnceWhenTheyPassIt()
+		{
+			int calls = 0;
+			var type = new KeyFrameAnimationType<Transform2>
+			{
+				Direction = AnimationDirection.Backward,
+				AllFrames =
+				{
+					{ 1f, new Transform2(Vector2.Zero) },
+					{ 0.5f, () => calls++ },
+					{ 0.5f, new Transform2(new Vector2(8, 0)) },
+				}
+			};
+			var anim = type.Create();
+			// Backwards from 2, the callback at 1.5 is passed between times 0.2 and 0.8.
+			anim.GetAt(0f);
+			anim.GetAt(0.2f);
+			Assert.Equal(0, calls);
+			anim.GetAt(0.8f);
+			Assert.Equal(1, calls);
+			anim.GetAt(3f);
+			Assert.Equal(1, calls);
+		}
+
+		[Fact]
 		public void QueuePlaysAnimationsInTurnAndRunsCallbacksBetween()
 		{
 			var queue = new AnimationQueue<Transform2>(new Transform2(new Vector2(-1, 0)));
@@ -108,6 +141,36 @@ namespace Impeller.Tests
 			Assert.Equal(AnimationStatus.Playing, layered.GetStatus(0.5f));
 			Assert.Equal(new Vector2(100, 40), layered.GetAt(2f).Bounds.TopLeft);
 			Assert.Equal(AnimationStatus.Done, layered.GetStatus(2f));
+		}
+
+		[Fact]
+		public void AGluedHotspotCanBeReadBeforeTheFirstDraw()
+		{
+			var chassis = new KeyFrameAnimationType<Sprite>(0.5f, new[]
+			{
+				new Sprite(Scene.Empty, new HotspotSet(new Hotspot(HotspotID.Base, Vector2.Zero), new Hotspot(HotspotID.Primary, new Vector2(5, 0)))),
+			});
+			var glue = new HotspotGlueAnimation(chassis.Create());
+			Assert.Equal(new Vector2(5, 0), glue.GetHotspot(HotspotID.Primary));
+		}
+
+		[Fact]
+		public void ABackwardLayeredAnimationPlaysItsVariantsRangeInReverse()
+		{
+			var hook = new HotspotAnimationType("HOOK")
+			{
+				Position = PropertyTimeline.Create(SpatialFrame.Interpolate, new EventList<SpatialFrame<Vector3>>(
+					Event.Make(0f, SpatialFrame.Create(InterpFuncs.Linear, Vector3.Zero)),
+					Event.Make(2f, SpatialFrame.Create(InterpFuncs.Linear, new Vector3(100, 40, 0))))),
+			};
+			var layered = new ZIAnimType(
+				new[] { AnimRef.For<IAnimationPartType>(hook) },
+				new Dictionary<AnimationVariant, TimeRange> { { AnimationVariant.Default, new TimeRange(1, 2) } }).Create();
+			layered.SetHotspot(new HotspotID("HOOK"), Scene.Space(new Rectangle(0, 0, 10, 10)));
+			layered.Direction = AnimationDirection.Backward;
+			// The range 1 to 2 plays from its end at 2 back to its start at 1.
+			Assert.Equal(new Vector2(100, 40), layered.GetAt(0f).Bounds.TopLeft);
+			Assert.Equal(new Vector2(50, 20), layered.GetAt(1f).Bounds.TopLeft);
 		}
 	}
 }
