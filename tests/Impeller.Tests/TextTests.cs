@@ -75,6 +75,36 @@ namespace Impeller.Tests
 		}
 
 		[Fact]
+		public void DeleteWordBeforeTakesTheWordBeforeTheCursor()
+		{
+			// Just after a space inside the text, the word before goes with the spaces around it.
+			var builder = new TextBuilder(Medium).SetText("one two three");
+			builder.Cursor = 8;
+			builder.DeleteWordBefore();
+			Assert.Equal("onethree", builder.GetText());
+			Assert.Equal(3, builder.Cursor);
+
+			// With only spaces before the cursor, everything before it goes.
+			builder.SetText("  ");
+			builder.DeleteWordBefore();
+			Assert.Equal("", builder.GetText());
+		}
+
+		[Fact]
+		public void MultiLineWindowKeepsTheCursorLineWhole()
+		{
+			var builder = new TextBuilder(Medium).SetText("ab\ncd\nefg");
+			builder.Cursor = 3;
+			Assert.Equal(1, builder.Line);
+			// Only "cd", on the second line.
+			Assert.Equal(new Rectangle(0, 18, 18, 18), builder.GetScene_MultiLine(1).Bounds);
+
+			// "cd" and "efg", the last glyph included.
+			builder.Cursor = builder.Length;
+			Assert.Equal(new Rectangle(0, 18, 27, 36), builder.GetScene_MultiLine(2).Bounds);
+		}
+
+		[Fact]
 		public void SpriteHitsOnlyWithinItsTextureRegion()
 		{
 			// A 10x20 texture trimmed from a 20x20 frame, sitting 5 pixels in.
