@@ -103,6 +103,25 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
+		public void AQuickSkirmishWinPastTheUnlockTableEndsTheUnlocksAndTheFlyoutFollowsTheMission()
+		{
+			StartProfile();
+			GameGlobal.CurrentProfile.Slot.QuickSkirmishStatus[MatchResult.Win] = QuickSkirmishUnlocks.CardsAndIDs.Length + 1;
+			bool complete = false;
+			var unlocks = new CardUnlockWidget(() => complete = true, handle => Maybe.Nothing, Scene.Empty);
+
+			// No card is left to give, so no page shows and the unlocks end at once.
+			unlocks.Unlock(new CardUnlockReport { Mission = MissionTypes.WashingtonDC, UnlockedQuickSkirmishCard = true });
+			Assert.True(complete);
+			Assert.False(unlocks.UnlockScene.HasValue);
+
+			// The lobby's next mission fills the blank flyout with its card slots.
+			unlocks.SetMission(MissionTypes.WashingtonDC);
+			unlocks.Scene.Draw(new StreamingVbo());
+			Assert.True(unlocks.Scene.TestHitmask(unlocks.Scene.Bounds.Center), "the flyout stayed blank");
+		}
+
+		[Fact]
 		public void ComicBundlesLoadAndTheStoryBrowserPagesThroughThePanels()
 		{
 			StartProfile();
@@ -196,6 +215,17 @@ namespace Pressurizer.Tests
 			Click(scene, 640, 490);
 			Assert.Empty(saved.Last().Cards);
 			Assert.True(exited);
+		}
+
+		[Fact]
+		public void DeckEditorCardTileEndsWithItsControlsNotACardHeightLower()
+		{
+			PersistenceTests.LoadCatalogues();
+			var card = CardTypes.Scout.GetScene(CardSize.Full).Bounds;
+			var tile = new CardWidget(CardTypes.Scout, 3, 1, true, false, true, _ => { }, _ => { }, () => { }, () => { }, _ => { }).ToScene().Bounds;
+
+			// The quantity widget and info button sit at the card's foot, with the padding below.
+			Assert.True(tile.Bottom < card.Bottom + card.Height / 2, tile.ToString());
 		}
 
 		[Fact]
