@@ -4,10 +4,40 @@ namespace Pressurizer.Tests
 {
 	/// <summary>
 	/// The battle screen (job 7) played as a user plays it, through the player stand-in, from a
-	/// fresh profile. Positions are logical screen pixels of the placeholder art and fonts.
+	/// fresh profile, and its hand driven through the widget. Positions are logical screen pixels
+	/// of the placeholder art and fonts.
 	/// </summary>
 	public class BattleScreenTests
 	{
+		/// <summary>
+		/// Answers for the hand as the player UI gives them in a running match with AP to spare.
+		/// </summary>
+		sealed class HandCommands : IHandOfCardsCommands
+		{
+			public bool HasGameStarted { get { return true; } }
+			public int AvailableActionPoints { get { return 10; } }
+			public void SelectCard(Maybe<ICardInstance> card) { }
+			public bool IsLegendaryInPlay(Maybe<LegendaryIdentity> identity) { return false; }
+		}
+
+		[Fact]
+		public void ANumberKeyPassesOverACardWhosePlayIsPending()
+		{
+			PersistenceTests.LoadCatalogues();
+			var hand = new HandOfCardsWidget(new HandCommands(), TeamChoice.LeftTeam);
+			ICardInstance card = new CardInstance(CardTypes.Scout, 1, false, false);
+			hand.DescribeHand(new[] { Maybe.Just(card) }.Concat(Enumerable.Repeat(Maybe<ICardInstance>.Nothing, GameConstants.MaximumHandSize - 1)).ToArray(), false);
+
+			hand.ToggleIndexedCard(0);
+			Assert.True(hand.IsCardSelected);
+			// As the player UI does once the card's targets are chosen: the card is sent for play.
+			hand.DeselectSelectedCard();
+			hand.MarkAsPending(card);
+			hand.ToggleIndexedCard(0);
+
+			Assert.False(hand.IsCardSelected);
+		}
+
 		/// <summary>
 		/// FirstMission.txt is a script for the player: from the title menu, PLAY and the lobby's
 		/// START open the first campaign mission; clicks page through its comic and skip its intro;

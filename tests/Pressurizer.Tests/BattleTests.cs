@@ -187,6 +187,15 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
+		public void AComputerPlayersBonusStartingAPLastsThroughTheSetUp()
+		{
+			var bonus = new ArtificialPlayerConfiguration { Create = () => new IdlePlayer(), BonusStartingAP = 2 };
+			var battle = new Battle(MissionTypes.WashingtonDC, bonus, ArtificialPlayerConfigurations.Idle);
+
+			Assert.Equal(battle.Right.AvailableActionPoints + 2, battle.Left.AvailableActionPoints);
+		}
+
+		[Fact]
 		public void TheMatchEndsOnceATeamReachesTheVictoryPointGoal()
 		{
 			var battle = EmptyField();

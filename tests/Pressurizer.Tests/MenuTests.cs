@@ -229,6 +229,25 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
+		public void DeckEditorsInstructionCardIsDismissedBySwipingItLeft()
+		{
+			StartProfile();
+			var dialogs = new DialogManagerWidget(Maybe.Nothing);
+			var editor = new DeckEditWidget(dialogs, new Deck { Name = "Mine" }, deck => { }, Utility.NullAction, Maybe.Nothing);
+			dialogs.SetInnerUI(Resolution, editor.Scene);
+			var scene = dialogs.Scene;
+			Frame(scene);
+
+			// The card tops the list and asks to be swiped to the left.
+			scene.HandleEvent(new MouseDownEvent(MouseButton.Left, new Vector2(482, 142)));
+			scene.HandleEvent(new MouseMotionEvent(new Vector2(442, 142), new Vector2(-40, 0)));
+			scene.HandleEvent(new MouseUpEvent(MouseButton.Left, new Vector2(442, 142)));
+			Frame(scene);
+
+			Assert.True(Profile.GetOrCreate().Slot.InstructionCardDismissed);
+		}
+
+		[Fact]
 		public void DeckListCopiesRenamesAndDeletesDecks()
 		{
 			StartProfile();
