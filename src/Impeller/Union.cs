@@ -64,7 +64,7 @@ namespace Impeller
 		/// Returns the tag together with both fields, including the unused one that holds its
 		/// default value.
 		/// </summary>
-		public Tuple<int, A, B> GetpublicRepresentation()
+		public Tuple<int, A, B> GetPrivateRepresentation()
 		{
 			return Tuple.Create(tag, item1, item2);
 		}

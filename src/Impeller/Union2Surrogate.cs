@@ -5,7 +5,7 @@ using ProtoBuf;
 namespace Impeller
 {
 	/// <summary>
-	/// Protobuf form of a Union2: the tag and both fields, as GetpublicRepresentation gives them.
+	/// Protobuf form of a Union2: the tag and both fields, as GetPrivateRepresentation gives them.
 	/// All are always written, zeros included, since protobuf merges into the existing value.
 	/// </summary>
 	[ProtoContract]
@@ -20,7 +20,7 @@ namespace Impeller
 
 		public static implicit operator Union2Surrogate<A, B>(Union2<A, B> union)
 		{
-			Tuple<int, A, B> representation = union.GetpublicRepresentation();
+			Tuple<int, A, B> representation = union.GetPrivateRepresentation();
 			return new Union2Surrogate<A, B> { Tag = representation.Item1, Item1 = representation.Item2, Item2 = representation.Item3 };
 		}
 
