@@ -1044,7 +1044,7 @@ namespace Pressurizer
       // The cannon is attached to the airship's "Cannon" hotspot. Its variant is changed later by
       // the events scheduled in the loop below.
       anim.SetHotspot(new HotspotID("Cannon"),
-          Maybe.Just((IAnimatable<Sprite>)cannon.WithOrigin(HotspotID.Base)
+          Maybe.Just(cannon.WithOrigin(HotspotID.Base)
                   .WithTransform(animCannon.Create(), false)));
 
       pop.ScheduleSound(1.15f, Sounds.Airship.Attack);

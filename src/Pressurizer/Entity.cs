@@ -310,7 +310,7 @@ namespace Pressurizer
 				// Pips are added from the highest index down, each one below the last, so filled
 				// pips for indices below the current health appear with health 2 of 4 showing two
 				// full and two empty.
-				for (int p = (int)(Marcher.EffectiveMaxHealth - 1); p >= 0; p--) {
+				for (int p = Marcher.EffectiveMaxHealth - 1; p >= 0; p--) {
 					Scene healthPip = Sprites.UI.Battlefield.HealthEmpty;
 					if (Marcher.CurrentHealth > p) {
 						healthPip = ownership == RelativeOwnership.Owned ? Sprites.UI.Battlefield.HealthFull : Sprites.UI.Battlefield.HealthFullOther;
