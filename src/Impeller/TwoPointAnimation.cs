@@ -37,10 +37,9 @@ namespace Impeller
 
 		public TTrans GetAt(float time)
 		{
-			TTrans tmp = startPos;
 			// Progress is clamped to 0..1, so before the start the value stays at startPos and
 			// after the end at endPos. With travelTime 2 and time 1, the lerp runs at 0.5.
-			return tmp.Lerp(endPos, Utility.Clamp(0, 1, time / travelTime), interpFunc);
+			return startPos.Lerp(endPos, Utility.Clamp(0, 1, time / travelTime), interpFunc);
 		}
 
 		public IAnimatable<TTrans> Create(object args)
