@@ -16,7 +16,7 @@ namespace Impeller
             long seed = System.Diagnostics.Stopwatch.GetTimestamp();
             this.u = (uint)(seed >> 16);
             // Keeps the time seeded state from depending on one shared half of the timestamp.
-            this.v = (uint)(seed % 4294967295);
+            this.v = (uint)(seed % uint.MaxValue);
         }
 
         public RandomGenerator(uint seed)
