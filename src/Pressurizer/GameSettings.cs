@@ -60,7 +60,7 @@ namespace Pressurizer
                 Language = ini.Get("Language").Or("en"),
 
                 SoundVolume = ini.GetParsed<float>(float.TryParse, "SoundVolume").Or(1.0f),
-                MusicVolume = ini.GetParsed<float>(float.TryParse, "MusicVolume").Or(0.6f),
+                MusicVolume = ini.GetParsed<float>(float.TryParse, "MusicVolume").Or(GameConstants.DefaultMusicVolume),
                 VoiceVolume = ini.GetParsed<float>(float.TryParse, "VoiceVolume").Or(0.5f),
                 EnableReporting = ini.GetParsed<bool>(bool.TryParse, "EnableReporting").Or(true),
                 ForceOffline = ini.GetParsed<bool>(bool.TryParse, "ForceOffline").Or(false),
