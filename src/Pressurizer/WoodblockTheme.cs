@@ -172,7 +172,7 @@ namespace Pressurizer
             var scene = Scene.Text(label, Fonts.UIMinorButtonLarge, TextSettings.AlignCenter)
                 .AddAt(RectRegion.Bottom, 0, enabled ? Scene.Empty : Scene.Text(L._("(NOT AVAILABLE)"), Fonts.UIMinorButtonSmall, TextSettings.AlignCenter))
                 .WithColor(InkColor)
-                .WithMinimumSize(size, (RectRegion)0);
+                .WithMinimumSize(size, RectRegion.Center);
 
             // The click sound is added here and added again inside Button, so a click on these
             // buttons plays it twice.
@@ -183,7 +183,7 @@ namespace Pressurizer
         {
             var scene = Scene.Text(label, Fonts.UIMinorButtonLarge, TextSettings.AlignCenter)
                             .WithColor(InkColor)
-                            .WithMinimumSize(size, (RectRegion)0);
+                            .WithMinimumSize(size, RectRegion.Center);
 
             return Button(enabled ? MinorButtonBorder : MinorButtonBorderDisabled, scene, onClick.WithButtonClickSound(), enabled);
         }
@@ -194,7 +194,7 @@ namespace Pressurizer
             // not wrap.
             var scene = Scene.Text(label, Fonts.UIMinorButtonSmall, TextSettings.AlignCenter, wrapToWidth ? (int)size.X : 1024)
                             .WithColor(InkColor)
-                            .WithMinimumSize(size, (RectRegion)0);
+                            .WithMinimumSize(size, RectRegion.Center);
 
             return Button(enabled ? MinorButtonBorder : MinorButtonBorderDisabled, scene, onClick.WithButtonClickSound(), enabled);
         }
@@ -205,7 +205,7 @@ namespace Pressurizer
             var pressedColor = Utility.Interp(PaperColor, Color4.Black, 0.1f, InterpFuncs.Linear);
             var scene = Scene.Text(label, Fonts.UIMinorButtonSmall, TextSettings.AlignCenter)
                             .WithColor(InkColor)
-                            .WithMinimumSize(size, (RectRegion)0);
+                            .WithMinimumSize(size, RectRegion.Center);
 
             var buttonWidget = new ButtonWidget(
                 MinorButtonBorder.SurroundAndShade(PaperColor, scene),
@@ -219,7 +219,7 @@ namespace Pressurizer
         {
             var scene = Scene.Text(label, Fonts.UIMajorButtonLarge, TextSettings.AlignCenter)
                             .WithColor(InkColor)
-                            .WithMinimumSize(size, (RectRegion)0);
+                            .WithMinimumSize(size, RectRegion.Center);
             return Button(MajorButtonBorder, scene, onClick.WithButtonClickSound());
         }
 
@@ -227,7 +227,7 @@ namespace Pressurizer
         {
             var scene = Scene.Text(label, Fonts.UIMajorButton, TextSettings.AlignCenter)
                             .WithColor(InkColor)
-                            .WithMinimumSize(size, (RectRegion)0);
+                            .WithMinimumSize(size, RectRegion.Center);
             return Button(MajorButtonBorder, scene, onClick.WithButtonClickSound());
         }
 
@@ -325,7 +325,7 @@ namespace Pressurizer
                     Scene.Text(label, Fonts.UIMinorButtonLarge, TextSettings.None, 284).WithColor(InkColor)
                 );
             }
-            scene = scene.WithMinimumSize(new Vector2(284, 30), (RectRegion)0);
+            scene = scene.WithMinimumSize(new Vector2(284, 30), RectRegion.Center);
             // This overload adds the click sound itself, so onClick should not already have one.
             return Button(MinorButtonBorder, scene, onClick, true);
         }
