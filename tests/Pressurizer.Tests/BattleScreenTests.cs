@@ -3,9 +3,9 @@ using System.IO;
 namespace Pressurizer.Tests
 {
 	/// <summary>
-	/// The battle screen (job 7) played as a user plays it, through the player stand-in, from a
-	/// fresh profile, and its hand driven through the widget. Positions are logical screen pixels
-	/// of the placeholder art and fonts.
+	/// The battle screen played as a user plays it, through the player stand-in, from a fresh
+	/// profile, and its hand driven through the widget. Positions are logical screen pixels of the
+	/// placeholder art and fonts.
 	/// </summary>
 	public class BattleScreenTests
 	{
@@ -48,7 +48,7 @@ namespace Pressurizer.Tests
 		/// and the lobby.
 		/// </summary>
 		[Fact]
-		public void Job7_TheFirstMissionIsPlayedFromTheTitleToItsEndAndItsProgressKept()
+		public void TheFirstMissionIsPlayedFromTheTitleToItsEndAndItsProgressKept()
 		{
 			var folder = StartTests.NewFolder();
 			try
@@ -85,7 +85,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job7_TheEscapeMenuPausesTheMatchAndEndsIt()
+		public void TheEscapeMenuPausesTheMatchAndEndsIt()
 		{
 			var folder = StartTests.NewFolder();
 			try

@@ -3,7 +3,7 @@ using System.IO;
 namespace Pressurizer.Tests
 {
 	/// <summary>
-	/// The lobby (job 5) and the deck list and editor reached from it (job 6), played as a user
+	/// The lobby and the deck list and editor reached from it, played as a user
 	/// plays them, through the player stand-in, from a profile that has beaten the first five
 	/// campaign missions. The lobby then opens on the Great Dismal Swamp with no deck chosen, after
 	/// a notice (OK at 638 512). Positions are logical screen pixels of the placeholder art and
@@ -49,7 +49,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job5_TheLobbyChoosesMissionAndModeAndStartsABattleThatReturnsToIt()
+		public void TheLobbyChoosesMissionAndModeAndStartsABattleThatReturnsToIt()
 		{
 			// The mouse glides from the GAME MODE tile to its flyout, as a hand moves it.
 			var toTheModes = Enumerable.Range(0, 15).Select(i => string.Format("move {0} 180", 210 + 20 * i));
@@ -83,7 +83,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job6_TheDeckListMakesADeckInTheEditorCopiesRenamesDeletesAndHandsItToTheLobby()
+		public void TheDeckListMakesADeckInTheEditorCopiesRenamesDeletesAndHandsItToTheLobby()
 		{
 			var output = Play(new[] { "click 191 579", "wait 2", "click 190 581", "wait 2" }
 				// The top row: two Heavy Chassis and two Scouts, all that are owned (a third swipe

@@ -309,7 +309,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job2_ProfilesAreStartedSwitchedAndDeletedUnderTheSavePath()
+		public void ProfilesAreStartedSwitchedAndDeletedUnderTheSavePath()
 		{
 			Play("click 960 390", "wait 3",
 				// NEW on the second slot makes it current; DELETE on the first asks first.
@@ -324,7 +324,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job3_OptionsAreSavedToTheConfig()
+		public void OptionsAreSavedToTheConfig()
 		{
 			Play("click 960 585", "wait 3",
 				"click 855 196",
@@ -338,7 +338,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job4_StoryPlaysAChapterComicAndTheCredits()
+		public void StoryPlaysAChapterComicAndTheCredits()
 		{
 			Play("click 960 487", "wait 3",
 				// The first chapter's comic: two panels, a page turn, then back to the chapters.

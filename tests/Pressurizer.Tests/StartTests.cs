@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 namespace Pressurizer.Tests
 {
 	/// <summary>
-	/// The program's start (job 1) and EXIT (job 8), driven through the player stand-in. The
+	/// The program's start and EXIT, driven through the player stand-in. The
 	/// player runs in a process of its own, as the start's one-time set-up (the catalogues, the
 	/// host's Application) can run once per process.
 	/// </summary>
@@ -56,7 +56,7 @@ namespace Pressurizer.Tests
 		}
 
 		[Fact]
-		public void Job1And8_TheStartReachesTheTitleMenuAndItsExitQuits()
+		public void TheStartReachesTheTitleMenuAndItsExitQuits()
 		{
 			var folder = NewFolder();
 			try
