@@ -592,27 +592,35 @@ namespace Game
                         // can still be found in the save folder after the game has closed.
                         File.WriteAllText(htmlFile, formattedReport);
 
+                        var listener = new HttpListener();
+                        // HttpListener rejects any prefix that does not end in '/'.
+                        listener.Prefixes.Add("http://localhost:9876/");
+                        // Listening starts before the browser is asked, so a quick request is not
+                        // refused.
+                        listener.Start();
+
                         // This URL must match the listener prefix exactly, including the port 9876
                         // and the trailing slash. Otherwise the browser's request will not reach
                         // the listener.
                         Application.OpenURL("http://localhost:9876/");
 
-                        var listener = new HttpListener();
-                        // HttpListener rejects any prefix that does not end in '/'.
-                        listener.Prefixes.Add("http://localhost:9876/");
-                        listener.Start();
-                        // Blocks the calling thread until one request arrives. Only that first
+                        // Blocks the calling thread until one request arrives, or for a minute at
+                        // most, so the game still quits when no browser asks. Only that first
                         // request is answered. Any later request, such as a reload, finds the
                         // listener already stopped.
-                        HttpListenerContext context = listener.GetContext();
-                        context.Response.StatusCode = 200;
-
-                        // Disposing the writer flushes it and closes the response output stream,
-                        // which completes the response. The listener has to stop after this, not
-                        // before, or the page would not be delivered.
-                        using (StreamWriter writer = new StreamWriter(context.Response.OutputStream))
+                        var pendingContext = listener.GetContextAsync();
+                        if (pendingContext.Wait(TimeSpan.FromMinutes(1)))
                         {
-                            writer.Write(formattedReport);
+                            HttpListenerContext context = pendingContext.Result;
+                            context.Response.StatusCode = 200;
+
+                            // Disposing the writer flushes it and closes the response output
+                            // stream, which completes the response. The listener has to stop after
+                            // this, not before, or the page would not be delivered.
+                            using (StreamWriter writer = new StreamWriter(context.Response.OutputStream))
+                            {
+                                writer.Write(formattedReport);
+                            }
                         }
 
                         listener.Stop();

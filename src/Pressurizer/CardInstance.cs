@@ -89,13 +89,12 @@ namespace Pressurizer
         }
 
         /// <summary>
-        /// The hash mixes in Type while equality ignores it, so cards that are equal by handle but
-        /// differ in type hash differently. The two flags are left out of both.
+        /// Like equality, the hash rests on the handle alone, so cards that are equal by handle but
+        /// differ in type hash alike. The two flags are left out of both.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 17;
-            hash = hash * 23 + Type.GetHashCode();
             hash = hash * 23 + CardHandle.GetHashCode();
             //No effect: IsEphemeral SwappedStorySprite
             return hash;

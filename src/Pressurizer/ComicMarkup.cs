@@ -76,8 +76,8 @@ public static class ComicMarkup
             foreach (var word in words)
             {
                 // A word with an odd number of asterisks starts bold, and bold continues until a
-                // later word with any asterisk ends it. A word with an even count, like "*this*",
-                // is bold by itself.
+                // later word with any asterisk ends it, that word still bold. A word with an even
+                // count, like "*this*", is bold by itself.
                 var asterisks = word.Count(c => c == '*');
                 if (bold)
                 {
@@ -93,7 +93,7 @@ public static class ComicMarkup
                         bold = true;
                     }
                 }
-                var font = (bold || ((asterisks > 0) && (asterisks % 2) == 0)) ? config.BoldFont : config.Font; 
+                var font = (bold || asterisks > 0) ? config.BoldFont : config.Font; 
                 
                 // Markup asterisks are removed first, so "%" is the way to show a literal
                 // asterisk.

@@ -38,6 +38,18 @@ namespace Pressurizer.Tests
 			Assert.False(hand.IsCardSelected);
 		}
 
+		[Fact]
+		public void TheMissionIntrosBoldSpanStaysBoldThroughItsClosingWord()
+		{
+			PersistenceTests.LoadCatalogues();
+			// The intro's prompt marks two words bold with one span; marking each word alone must
+			// set the same fonts.
+			Scene span = ComicMarkup.Parse("*TAP ANYWHERE* TO CONTINUE", ComicMarkup.MissionIntroConfig);
+			Scene eachWord = ComicMarkup.Parse("*TAP* *ANYWHERE* TO CONTINUE", ComicMarkup.MissionIntroConfig);
+
+			Assert.Equal(eachWord.Bounds, span.Bounds);
+		}
+
 		/// <summary>
 		/// FirstMission.txt is a script for the player: from the title menu, PLAY and the lobby's
 		/// START open the first campaign mission; clicks page through its comic and skip its intro;
